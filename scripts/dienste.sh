@@ -6,15 +6,17 @@ set -e
 cd "$(dirname "$0")/.."
 export DEBIAN_FRONTEND=noninteractive
 if ! command -v mono >/dev/null || ! command -v Xvfb >/dev/null || ! command -v pg_ctlcluster >/dev/null \
-   || ! command -v mariadbd >/dev/null || ! command -v lpadmin >/dev/null || ! [ -e /usr/lib/cups/backend/cups-pdf ]; then
+   || ! command -v mariadbd >/dev/null || ! command -v lpadmin >/dev/null || ! [ -e /usr/lib/cups/backend/cups-pdf ] || ! command -v pdftotext >/dev/null; then
   apt-get update -qq
-  apt-get install -y -qq mono-complete xvfb postgresql mariadb-server cups printer-driver-cups-pdf gcc >/dev/null
+  apt-get install -y -qq mono-complete xvfb postgresql mariadb-server cups printer-driver-cups-pdf poppler-utils gcc >/dev/null
 fi
 
 # Lokale Datenbank-Ausgabe (PostgreSQL): Rolle pruefer/pruefer, darf Datenbanken anlegen.
 service postgresql start >/dev/null
 su postgres -c "psql -tAc \"SELECT 1 FROM pg_roles WHERE rolname='pruefer'\"" | grep -q 1 \
   || su postgres -c "psql -qc \"CREATE USER pruefer WITH PASSWORD 'pruefer' CREATEDB\""
+# Npgsql verbindet ohne Datenbanknamen zur Datenbank des Benutzers.
+su postgres -c "psql -lqt" | cut -d'|' -f1 | grep -qw pruefer || su postgres -c "createdb -O pruefer pruefer"
 
 # Zentrale Prüfdatenbank (MariaDB): Datenbank mtsdb, Benutzer pruefer/pruefer, Schema aus src/.
 service mariadb start >/dev/null

@@ -460,7 +460,7 @@ namespace Switch_Pruefsoftware
         private void btn_add_test_Click(object sender, EventArgs e)
         {
             frm_inputbox neuer_test = new frm_inputbox("Test-Name", "Bitte geben Sie den Namen für den Test ein");
-            
+            if (neuer_test.ShowDialog() == DialogResult.OK) cmb_led_test_auswahl.Items.Add(neuer_test.eingabe);
         }
 
         private void cmb_led_test_auswahl_SelectedIndexChanged(object sender, EventArgs e)

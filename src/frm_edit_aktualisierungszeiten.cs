@@ -4,7 +4,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
-using mvIMPACT.Acquire;
 using System.Deployment.Application;
 
 namespace Switch_Pruefsoftware

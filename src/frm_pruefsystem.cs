@@ -50,7 +50,7 @@ namespace Switch_Pruefsoftware
         //
         private hameg_netzteil dual_netzteil;   // Primäre Geräte SchnittstellenKlasse
         private valdalio_cube valdalioCube;             // Ein/Ausgangs-Cube 
-        private torrara_ethernet netzwerkanalysator;       // Netzwerkanalysator SchnittstellenKlasse
+        private shsw_ethernet netzwerkanalysator;       // Netzwerkanalysator SchnittstellenKlasse
         private mvcam MatrixVisionCam;          // Kamera SchnittstellenKlasse
         //
         public int modul_typ = -1;             // 0 -> Switch_Pruefsoftware 4 Port  Modul
@@ -159,7 +159,7 @@ namespace Switch_Pruefsoftware
                 // even if no test has run yet.
                 worker = new Thread(only_pruefung);
                 Application.DoEvents();
-                Show();
+                Hide(); Show();     // Hide() zuerst: unter Mono zeigt ein Show() im Load-Ereignis das Fenster sonst erst nach dem Load
                 if (!check_Prueftoleranz()) // Wenn die Prüftoleranztabelle nicht konfiguriert wurde, dann die Prüftoleranz bearbeiten
                 {
                     tsm_toleranzenm_Click(sender, e);
@@ -235,7 +235,7 @@ namespace Switch_Pruefsoftware
             Cubeworker = new Thread(check_cube);
             Cubeworker.Start();
 
-            netzwerkanalysator = new torrara_ethernet(device_ip.Items[2].ToString(), 9500);
+            netzwerkanalysator = new shsw_ethernet(device_ip.Items[2].ToString(), 9500);
             return true;
         }
         public bool check_ip_adres(string adresse)
@@ -381,7 +381,7 @@ namespace Switch_Pruefsoftware
         {
             try
             {
-                string[] config_dat_pruef = File.ReadAllLines(config_dir + @"pruef_config_parameter.torrara");
+                string[] config_dat_pruef = File.ReadAllLines(config_dir + @"pruef_config_parameter.shsw");
                 return true;
             }
             catch
@@ -754,6 +754,7 @@ namespace Switch_Pruefsoftware
             }
             // Codes 1 and 3 are the HFT adapters, 2 and 4 the FT adapters. For any other code a
             // message is shown, but init_auftrag carries on.
+            if (adapter_typ_OT >= 1 && adapter_typ_OT <= 4) modul_typ = (adapter_typ_OT - 1) / 2; // 1,2 -> Switch_4 (0); 3,4 -> Switch_8 (1)
             if (adapter_typ_OT == 1) lbl_adapter.Text = "Switch_4_HFT";
             else if (adapter_typ_OT == 2) lbl_adapter.Text = "Switch_4_FT";
             else if (adapter_typ_OT == 3) lbl_adapter.Text = "Switch_8_HFT";
