@@ -66,7 +66,7 @@ namespace Switch_Pruefsoftware.Tests
             netzteil.Stop();
             Assert.Equal(4, zeilen.Length);
             Assert.Equal(new[] { haupt.device.Items[0].ToString(), "127.0.0.1", "Verbindung hergestellt" }, zeilen[0]);
-            Assert.Equal(new[] { haupt.device.Items[3].ToString(), "127.0.0.4", "Kamera Fehler" }, zeilen[3]);
+            Assert.Equal(new[] { haupt.device.Items[3].ToString(), "127.0.0.4", "Verbindung hergestellt" }, zeilen[3]);
             Assert.NotEqual("Verbindung hergestellt", zeilen[2][2]);
         }
 

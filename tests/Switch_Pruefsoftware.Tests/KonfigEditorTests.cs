@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Switch_Pruefsoftware.Tests
 {
-    // Konfig-Editoren (J11, J12, J13, J16, J19): über die Menü-Handler von frm_pruefsystem, hinter dem Passwort
+    // Konfig-Editoren (J11 bis J16, J19): über die Menü-Handler von frm_pruefsystem, hinter dem Passwort
     public class KonfigEditorTests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "konfig_" + Guid.NewGuid().ToString("N")) + "/";
@@ -159,6 +159,42 @@ namespace Switch_Pruefsoftware.Tests
                 new frm_edit_geraete_ip(haupt).ShowDialog();
                 Assert.True(meldung);
                 Assert.False(gespeichert || File.Exists(dir + "geräte_adresse.aim"));
+            });
+        }
+
+        [Fact]
+        public void J14_Toleranzen_Auswahl_wird_zum_Vergleichswert_der_Pruefung()
+        {
+            Oberflaeche.Sta(() =>
+            {
+                var haupt = Haupt();
+                Menue<Form>(haupt, "tsm_toleranzenm_Click", f =>
+                {
+                    Feld<NumericUpDown>(f, "num_4_pruef2_max").Value = 0.2m;
+                    foreach (string combo in new[] { "cmb_link_status_4", "cmb_duplex_status_4", "cmb_speed_status_4" })
+                        Feld<ComboBox>(f, combo).SelectedIndex = 0;
+                });
+                string[] zeilen = Datei("Prueftoleranz_4.aim");
+                Assert.Equal("Prüfung_1_0_2;-0,010;0,2;Stromaufnahme des Moduls - Prüfung UA=0V und UB=24V - Strom UB", zeilen[1]);
+                // "up", "Full" und "100" werden als die Texte gespeichert, die shsw_ethernet.Port_info liefert
+                Assert.Equal(new[] { "true", "Full-Duplex", "100" }, zeilen.Skip(2).Take(3).Select(z => z.Split(';')[1]));
+                Assert.Equal(7, Datei("Prueftoleranz_8.aim").Length);
+                Assert.True((bool)Rufe(haupt, "check_Prueftoleranz"));
+            });
+        }
+
+        [Fact]
+        public void J15_Wartezeiten_gespeichert_und_wieder_geladen()
+        {
+            Oberflaeche.Sta(() =>
+            {
+                var haupt = Haupt();
+                Menue<frm_edit_aktualisierungszeiten>(haupt, "tsm_aktualisierungswartezeiten_Click", f => Feld<NumericUpDown>(f, "num_mvk_aktuzeit").Value = 1234);
+                Assert.Equal(28, Datei("wait_Laufzeit_aktual_mvkpush.aim").Length);
+                Assert.EndsWith(";1234", Datei("wait_Laufzeit_aktual_mvk.aim")[27]);
+                var editor = new frm_edit_aktualisierungszeiten(haupt);
+                Rufe(editor, "frm_edit_aktualisierungszeiten_Load", null, EventArgs.Empty);
+                Assert.Equal(1234, Feld<NumericUpDown>(editor, "num_mvk_aktuzeit").Value);
             });
         }
 
