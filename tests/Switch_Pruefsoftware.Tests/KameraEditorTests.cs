@@ -83,7 +83,10 @@ namespace Switch_Pruefsoftware.Tests
                     g.FillEllipse(new SolidBrush(Color.FromArgb(30, 220, 30)), 74, 24, 32, 32);
                     bild.Save(dir + "bild.png");
                 }
+                string bild_vorher = Environment.GetEnvironmentVariable("MVCAM_BILD");
                 Environment.SetEnvironmentVariable("MVCAM_BILD", dir + "bild.png");
+                try
+                {
 
                 var leds = new frm_edit_LEDs(haupt, new hameg_netzteil("127.0.0.1", 5025), new mvcam(haupt, dir), new shsw_ethernet("127.0.0.1", 9500));
                 leds.Show();
@@ -122,7 +125,8 @@ namespace Switch_Pruefsoftware.Tests
                 var tests = File.ReadAllLines(dir + "led_test.shsw");
                 Assert.Contains("Blinken", tests);
                 Assert.DoesNotContain("Verworfen", tests);
-                Environment.SetEnvironmentVariable("MVCAM_BILD", null);
+                }
+                finally { Environment.SetEnvironmentVariable("MVCAM_BILD", bild_vorher); }   // die anderen Tests nutzen das Bild von scripts/test.sh
             });
         }
 

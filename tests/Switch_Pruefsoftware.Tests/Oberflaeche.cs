@@ -41,7 +41,9 @@ namespace Switch_Pruefsoftware.Tests
             if (fehler != null) throw new Exception("Fehler im Oberflächen-Thread", fehler);
         }
 
-        /// <summary>Sobald ein sichtbares Fenster vom Typ T offen ist, wird handle einmal damit aufgerufen.</summary>
+        /// <summary>Sobald ein sichtbares Fenster vom Typ T offen ist, wird handle einmal damit aufgerufen.
+        /// Öffnet handle selbst ein modales Fenster (etwa eine MessageBox), dann über f.BeginInvoke:
+        /// solange handle läuft, tickt der Timer nicht.</summary>
         public static void Bediene<T>(Action<T> handle) where T : Form
         {
             Bediene(f => f is T && f.Visible, f => handle((T)f));
