@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using Npgsql;
 using Xunit;
+using static Switch_Pruefsoftware.Tests.Zugriff;
 
 namespace Switch_Pruefsoftware.Tests
 {
@@ -20,7 +20,6 @@ namespace Switch_Pruefsoftware.Tests
     /// </summary>
     public class AblaufTests
     {
-        const BindingFlags Alle = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
         const string Passwort = "geheim";
         const string Eingaenge_Datei = "/tmp/cube_eingaenge_test.txt";
         static readonly string Dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Pruef_config_switch") + "/";
@@ -33,12 +32,7 @@ namespace Switch_Pruefsoftware.Tests
             { "kein Link", "40;40;kein Licht;Link" }, { "100 MBit", "240;240;grün;Link" }, { "10 MBit", "360;240;gelb;Link" } };
         const string P101 = "P1.0.1 - Stromaufnahme des Moduls - Prüfung UA=24V und UB=0V - Strom UA";
 
-        static object Feld(object o, string name) => o.GetType().GetField(name, Alle).GetValue(o);
-        static void Rufe(object o, string name, params object[] a) => o.GetType().GetMethod(name, Alle).Invoke(o, a);
-        static void Menue(frm_pruefsystem h, string handler) => Rufe(h, handler, null, EventArgs.Empty);
-        static void Klick(Form f, string b) => ((Button)Feld(f, b)).PerformClick();
         static void Text(Form f, string name, string wert) => ((Control)Feld(f, name)).Text = wert;
-        static string Label(frm_pruefsystem h, string name) => h.Controls.Find(name, true)[0].Text;
         static string Serial() => DateTime.Now.ToString("yyyyMMddHHmmssfff") + "1";
 
         /// <summary>Schreibt den vollständigen Konfigurationsordner so, wie ihn die Leser des Programms erwarten.</summary>

@@ -5,24 +5,17 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static Switch_Pruefsoftware.Tests.Zugriff;
 
 namespace Switch_Pruefsoftware.Tests
 {
     /// <summary>Dialoge des Prüflaufs: Gerätecheck, Auftrag, Meldungen, Unterschrift, Passwort, Info.</summary>
     public class DialogTests
     {
-        const BindingFlags Alle = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-        static object Feld(object o, string name) => o.GetType().GetField(name, Alle).GetValue(o);
-        static void Setze(object o, string name, object wert) => o.GetType().GetField(name, Alle).SetValue(o, wert);
-        static void Rufe(object o, string name, params object[] args) => o.GetType().GetMethod(name, Alle).Invoke(o, args);
-        static void Menue(frm_pruefsystem haupt, string handler) => Rufe(haupt, handler, null, EventArgs.Empty);
-        static void Klick(Form f, string button) => ((Button)Feld(f, button)).PerformClick();
         static string Text(object o, string name) => ((Control)Feld(o, name)).Text;
-        static string Label(frm_pruefsystem haupt, string name) => haupt.Controls.Find(name, true)[0].Text;
 
         static frm_pruefsystem Haupt()
         {

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Switch_Pruefsoftware.Editor;
 using Xunit;
+using static Switch_Pruefsoftware.Tests.Zugriff;
 
 namespace Switch_Pruefsoftware.Tests
 {
@@ -23,11 +24,6 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         private static T Element<T>(Control c, string name) where T : Control => (T)c.Controls.Find(name, true)[0];
-
-        private static object Aufruf(object o, string methode, params object[] args) =>
-            o.GetType().GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
-
-        private static void Menue(object o, string handler) => Aufruf(o, handler, null, EventArgs.Empty);
 
         private static void Passwort(frm_pruefsystem haupt)
         {
@@ -98,7 +94,7 @@ namespace Switch_Pruefsoftware.Tests
                 File.WriteAllLines(dir + "led_test.shsw", new[] { "100 MBit" });
 
                 // Aufnahme, Laden und Prüfen wie nach dem Assistenten
-                Aufruf(leds, "bild_abholen");
+                Rufe(leds, "bild_abholen");
                 Element<Button>(leds, "cmd_load").Enabled = true;
                 Menue(leds, "cmd_load_Click");
                 Menue(leds, "cmd_man_check_Click");
@@ -147,7 +143,7 @@ namespace Switch_Pruefsoftware.Tests
                 haupt.lbl_serial.Text = serial;
                 var pruefung = (ListView)typeof(frm_pruefsystem).GetField("lst_pruefung", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(haupt);
                 pruefung.Items.Add(new ListViewItem(new[] { "P1.0.1 - Strom UA", "100mA", "130mA", "128mA" }));
-                Aufruf(haupt, "Pruefung_save");
+                Rufe(haupt, "Pruefung_save");
 
                 string tabelle = null;
                 string[] serials = null;

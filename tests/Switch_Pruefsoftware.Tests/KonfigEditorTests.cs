@@ -1,12 +1,12 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
 using Switch_Pruefsoftware;
 using Switch_Pruefsoftware.Editor;
 using Xunit;
+using static Switch_Pruefsoftware.Tests.Zugriff;
 
 namespace Switch_Pruefsoftware.Tests
 {
@@ -18,9 +18,6 @@ namespace Switch_Pruefsoftware.Tests
         public KonfigEditorTests() { Directory.CreateDirectory(dir); }
         public void Dispose() { Directory.Delete(dir, true); }
 
-        private const BindingFlags alle = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-        private static T Feld<T>(object o, string name) { return (T)o.GetType().GetField(name, alle).GetValue(o); }
-        private static object Rufe(object o, string name, params object[] a) { return o.GetType().GetMethod(name, alle).Invoke(o, a); }
         private static void Haken(Form f, string name, bool wert) { Feld<CheckBox>(f, name).Checked = wert; }
         private static void Text(Form f, string name, string wert) { Feld<TextBox>(f, name).Text = wert; }
         private static void Ok(Form f) { Feld<Button>(f, "btn_ok").PerformClick(); }
@@ -113,7 +110,7 @@ namespace Switch_Pruefsoftware.Tests
                 // So liest der Prüfablauf die Datei
                 Type typ = typeof(frm_pruefsystem).Assembly.GetType("Switch_Pruefsoftware.Pruefablauf");
                 object ablauf = FormatterServices.GetUninitializedObject(typ);
-                typ.GetField("Hauptfenster", alle).SetValue(ablauf, haupt);
+                Setze(ablauf, "Hauptfenster", haupt);
                 Rufe(ablauf, "lade_pruefparamter");
                 Assert.Equal("13.5", Rufe(ablauf, "get_paramter_str", 3));
                 Assert.Equal(24.0, Rufe(ablauf, "get_paramter", 0));

@@ -1,11 +1,25 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
 namespace Switch_Pruefsoftware.Tests
 {
+    /// <summary>Zugriff auf private Felder, Methoden und Steuerelemente der Formulare.</summary>
+    static class Zugriff
+    {
+        public const BindingFlags Alle = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+        public static object Feld(object o, string name) => o.GetType().GetField(name, Alle).GetValue(o);
+        public static T Feld<T>(object o, string name) => (T)Feld(o, name);
+        public static void Setze(object o, string name, object wert) => o.GetType().GetField(name, Alle).SetValue(o, wert);
+        public static object Rufe(object o, string name, params object[] a) => o.GetType().GetMethod(name, Alle).Invoke(o, a);
+        public static void Menue(object o, string handler) => Rufe(o, handler, null, EventArgs.Empty);
+        public static void Klick(Form f, string button) => Feld<Button>(f, button).PerformClick();
+        public static string Label(Control c, string name) => c.Controls.Find(name, true)[0].Text;
+    }
+
     /// <summary>
     /// Führt Oberflächen-Code auf einem eigenen STA-Thread aus und bedient Dialoge, sobald sie offen sind.
     /// </summary>
