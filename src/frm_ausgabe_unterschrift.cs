@@ -68,10 +68,18 @@ namespace Switch_Pruefsoftware
                 for (int s = 0; s < 4; s++) e.Graphics.DrawString(titel[s], fett, Brushes.Black, spalte[s], y);
                 y += h;
             }
+            // Jede Zelle bleibt in ihrer Spalte: zu lange Texte werden am Spaltenende abgeschnitten.
+            // (Gekürzt wird mit MeasureString; ein Layout-Rechteck schneidet unter libgdiplus an der falschen Stelle ab.)
+            float[] breite = { spalte[1] - spalte[0] - 10 * k, spalte[2] - spalte[1] - 10 * k, spalte[3] - spalte[2] - 10 * k, e.MarginBounds.Right * k - spalte[3] };
             // Unten bleibt Platz für die Unterschriftszeile; was nicht passt, kommt auf die nächste Seite.
             while (zeile < zeilen.Count && y + h < unten - 3 * h)
             {
-                for (int s = 0; s < 4; s++) e.Graphics.DrawString(zeilen[zeile][s], schrift, Brushes.Black, spalte[s], y);
+                for (int s = 0; s < 4; s++)
+                {
+                    string text = zeilen[zeile][s];
+                    while (text.Length > 0 && e.Graphics.MeasureString(text, schrift).Width > breite[s]) text = text.Remove(text.Length - 1);
+                    e.Graphics.DrawString(text, schrift, Brushes.Black, spalte[s], y);
+                }
                 zeile++;
                 y += h;
             }

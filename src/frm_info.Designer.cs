@@ -38,7 +38,7 @@ namespace Switch_Pruefsoftware
             // 
             this.btn_ok.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btn_ok.Image = global::Switch_Pruefsoftware.Properties.Resources.OK;
-            this.btn_ok.Location = new System.Drawing.Point(283, 90);
+            this.btn_ok.Location = new System.Drawing.Point(383, 90);
             this.btn_ok.Name = "btn_ok";
             this.btn_ok.Size = new System.Drawing.Size(135, 34);
             this.btn_ok.TabIndex = 0;
@@ -48,7 +48,7 @@ namespace Switch_Pruefsoftware
             // frm_info
             // 
             this.AcceptButton = this.btn_ok;
-            this.ClientSize = new System.Drawing.Size(430, 136);
+            this.ClientSize = new System.Drawing.Size(530, 136);
             this.Controls.Add(this.lbl_name);
             this.Controls.Add(this.lbl_version);
             this.Controls.Add(this.btn_ok);
