@@ -431,7 +431,7 @@ namespace Switch_Pruefsoftware
                 Thread.Sleep(1000);
                 return true;
             }
-            catch (InvalidCastException err)
+            catch (Exception err) when (!(err is ThreadAbortException))
             {
                 pruefung_reset();                
                 MessageBox.Show("Fehler in Funktion: pruef_init Meldung: \n" + err.Message, "Interner Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -504,7 +504,7 @@ namespace Switch_Pruefsoftware
                         return true;
                 }
             }
-            catch (InvalidCastException err)
+            catch (Exception err) when (!(err is ThreadAbortException))
             {
                 pruefung_reset();                
                 MessageBox.Show("Fehler in Funktion: pruefung1_0_1 Meldung: \n" + err.Message, "Interner Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -554,7 +554,7 @@ namespace Switch_Pruefsoftware
                     return true;
                 }
             }
-            catch (InvalidCastException err)
+            catch (Exception err) when (!(err is ThreadAbortException))
             {
                 pruefung_reset();
                 MessageBox.Show("Fehler in Funktion: pruefung1_0_2 Meldung: \n" + err.Message, "Interner Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -637,7 +637,7 @@ namespace Switch_Pruefsoftware
                 }
                 return true;
             }
-            catch (InvalidCastException err)
+            catch (Exception err) when (!(err is ThreadAbortException))
             {
                 pruefung_reset();               
                 MessageBox.Show("Fehler in Funktion: pruefung1_0_3 Meldung: \n" + err.Message, "Interner Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -707,7 +707,7 @@ namespace Switch_Pruefsoftware
                 }
                 return true;
             }
-            catch (InvalidCastException err)
+            catch (Exception err) when (!(err is ThreadAbortException))
             {
                 pruefung_reset();             
                 MessageBox.Show("Fehler in Funktion: pruefung2_0_1 Meldung: \n" + err.Message, "Interner Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -770,7 +770,7 @@ namespace Switch_Pruefsoftware
                 }
                 return true;
             }
-            catch (InvalidCastException err)
+            catch (Exception err) when (!(err is ThreadAbortException))
             {
                 pruefung_reset();                
                 MessageBox.Show("Fehler in Funktion: pruefung3_0_1 Meldung: \n" + err.Message, "Interner Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -833,7 +833,7 @@ namespace Switch_Pruefsoftware
                 }
                 return true;
             }
-            catch (InvalidCastException err)
+            catch (Exception err) when (!(err is ThreadAbortException))
             {
                 pruefung_reset();                
                 MessageBox.Show("Fehler in Funktion: pruefung3_1_1 Meldung: \n" + err.Message, "Interner Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -983,7 +983,7 @@ namespace Switch_Pruefsoftware
                 }
                 return true;
             }
-            catch (InvalidCastException err)
+            catch (Exception err) when (!(err is ThreadAbortException))
             {
                 pruefung_reset();
                 
@@ -1296,7 +1296,7 @@ namespace Switch_Pruefsoftware
                 Netzwerkanalysator.set_auto_speed();
                 return true;
             }
-            catch (InvalidCastException err)
+            catch (Exception err) when (!(err is ThreadAbortException))
             {
                 // An error in the middle of the LED checks also resets the voltages' outputs. The
                 // forced LED state is cleared by the auto-speed call inside pruefung_reset.

@@ -261,7 +261,12 @@ namespace Switch_Pruefsoftware
 
         private void config_laden()
         {
-            MediaVisionCam.lade_config_list(filename);
+            if (!MediaVisionCam.lade_config_list(filename))
+            {
+                MessageBox.Show("LED-Test konnte nicht geladen werden.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                cmd_man_check.Enabled = false;
+                return;
+            }
             pictureBox1.Image = (Image)MediaVisionCam.aktu_bild_kreise(false);
             Tuple<int, int, double> exposure = MediaVisionCam.get_expose();
             num_exp_min.Value = exposure.Item1;

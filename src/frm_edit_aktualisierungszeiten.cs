@@ -36,8 +36,11 @@ namespace Switch_Pruefsoftware
         /// </summary>
         private void frm_edit_aktualisierungszeiten_Load(object sender, EventArgs e)
         {
-            this.lade_mvk_zeiten();
-            this.lade_mvkpush_zeiten();
+            // A missing file keeps the defaults; a stored file that does not load is reported.
+            if (!this.lade_mvk_zeiten() && File.Exists(hauptfenster.config_dir + "wait_Laufzeit_aktual_mvk.aim"))
+                MessageBox.Show("Gespeicherte Wartezeiten MVK konnten nicht vollständig geladen werden. Nicht geladene Werte zeigen ihre Voreinstellung.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            if (!this.lade_mvkpush_zeiten() && File.Exists(hauptfenster.config_dir + "wait_Laufzeit_aktual_mvkpush.aim"))
+                MessageBox.Show("Gespeicherte Wartezeiten MVK-PushPull konnten nicht vollständig geladen werden. Nicht geladene Werte zeigen ihre Voreinstellung.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
 
         /// <summary>

@@ -37,7 +37,8 @@ namespace Switch_Pruefsoftware
 
         private void frm_edit_toleranzen_Load(object sender, EventArgs e)
         {
-            lade_toleranzen();
+            if (lade_toleranzen())
+                MessageBox.Show("Gespeicherte Toleranzen konnten nicht vollständig geladen werden. Nicht geladene Werte zeigen ihre Voreinstellung.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             num_8_pruef1_min.Focus();
             // Set only by the two-argument constructor. The files are then rewritten from the
             // controls without showing the dialog, so any value that failed to load is written
@@ -89,8 +90,8 @@ namespace Switch_Pruefsoftware
             catch { }
             // A missing line, a non-number or a value outside a control's Minimum..Maximum throws
             // here and skips every later assignment in this block. Those controls keep their
-            // designer defaults. Example: pruef1 min accepts -0.100 to 1, so a stored -0.2 stops
-            // the block at its first line.
+            // designer defaults, and the method returns true for the error. Example: pruef1 min
+            // accepts -0.100 to 1, so a stored -0.2 stops the block at its first line.
             try
             {
                 // Parsing uses the current culture, and so does Value.ToString() in save. Files
@@ -122,8 +123,8 @@ namespace Switch_Pruefsoftware
             }
             catch
             {
-
-                err = false;
+                // A missing file is the first start and keeps the defaults without an error.
+                if (File.Exists(hauptfenster.config_dir + "Prueftoleranz_8.aim")) err = true;
             }
             try
             {
@@ -149,8 +150,7 @@ namespace Switch_Pruefsoftware
             }
             catch
             {
-
-                err = false;
+                if (File.Exists(hauptfenster.config_dir + "Prueftoleranz_4.aim")) err = true;
             }
             #endregion
             return err;

@@ -217,7 +217,7 @@ namespace Switch_Pruefsoftware
                 init_auftrag(false);
                 
             }
-            catch (InvalidCastException ex)
+            catch (Exception ex)
             {
                 MessageBox.Show("Hauptsystemfehler! Bitte überprüfen Sie die Konfigurationen." + "\nProgramm wird beendet!", "Sytem- oder Konfigfehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 MessageBox.Show(ex.Message, "Sytem- oder Konfigfehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -437,6 +437,7 @@ namespace Switch_Pruefsoftware
                 ausgabe_file_name_FT = text3[2];
                 ausgabe_file_name_HFT = text3[3];
                 if (text3[4] == "1") datei_vorhanden = true;
+                else datei_vorhanden = false;
 
                 // config 5      Allgemeine Informationen für Valdalio Datenbank 
                 string[] text5 = config_lines[5].Split('#');
@@ -447,8 +448,11 @@ namespace Switch_Pruefsoftware
                 Valdalio_DB_pruefgeraet_nr = text5[5];
                 Valdalio_DB_File_Pfad = text5[6];
                 if (text5[7] == "1") ausgabe_valdalio_db_laser = true;
+                else ausgabe_valdalio_db_laser = false;
                 if (text5[8] == "1") ausgabe_valdalio_db_enzel = true;
+                else ausgabe_valdalio_db_enzel = false;
                 if (text5[9] == "1") ausgabe_valdalio_db_only_good = true;
+                else ausgabe_valdalio_db_only_good = false;
                 ValdalioDB_Povider = text5[10];
 
                 return true;
@@ -538,8 +542,10 @@ namespace Switch_Pruefsoftware
             }
             catch { }
             // Environment.Exit ends the process even with the cube thread still alive, since that
-            // thread is not marked as background.
-            Environment.Exit(0);
+            // thread is not marked as background. Application.Restart after an emergency stop
+            // closes with ApplicationExitCall and starts the new instance afterwards, so the
+            // process is not ended there.
+            if (e.CloseReason != CloseReason.ApplicationExitCall) Environment.Exit(0);
         }
         private void verbinde_device()                   // Hier werden die ListBoxen für die Geräteaddressen mit Inhalt gefüllt 
         {                                                // und gleich schon mit Verbindung versucht herzustellen
@@ -718,6 +724,7 @@ namespace Switch_Pruefsoftware
                     netzwerkanalysator.close_socket();
                     MessageBox.Show("Notaus wurde betätigt! \nProgramm wird beendet!", "Hilfe!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Application.Restart();
+                    Environment.Exit(0);    // the new instance is started; this one ends as on every other close
                 }
             }
         }
@@ -1251,12 +1258,14 @@ namespace Switch_Pruefsoftware
                         catch { };
 
                         #region Anlegen der Tabelle  in die Datenbank
+                        NpgsqlConnection tabellen_verbindung = null;   // closed in finally, also after an error
                         try
                         {
                             string connstring = string.Format(
                             "Server={0};Database={1};User ID={2};Password={3};",
                             ausgabe_data_adress, ausgabe_data_name.ToLower(), ausgabe_data_user, ausgabe_data_pass);
                             NpgsqlConnection conn = new NpgsqlConnection(connstring);
+                            tabellen_verbindung = conn;
                             conn.Open();
 
                             NpgsqlDataAdapter da = new NpgsqlDataAdapter();
@@ -1305,6 +1314,7 @@ namespace Switch_Pruefsoftware
                         {
                             MessageBox.Show("Datenbankfehler", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
+                        finally { if (tabellen_verbindung != null) tabellen_verbindung.Close(); }
                         #endregion
                     }
                     catch
@@ -1420,11 +1430,12 @@ namespace Switch_Pruefsoftware
             if (lbl_Schrank.Visible) MessageBox.Show("Valdalio Datenbank: Speichervorgang gestartet");
 
             int i = 0;
+            valdalio_db data = null;
             try // Haupt- Versuch starten 
             {
                 // Convert.ToInt16 throws for a non-numeric provider value, which ends in the catch
                 // and returns false.
-                valdalio_db data = new valdalio_db(Valdalio_DB_UID, Valdalio_DB_PWD, Valdalio_DB_Database, Valdalio_DB_server, Valdalio_DB_pruefgeraet_nr, Valdalio_DB_File_Pfad, Convert.ToInt16(ValdalioDB_Povider), FT);
+                data = new valdalio_db(Valdalio_DB_UID, Valdalio_DB_PWD, Valdalio_DB_Database, Valdalio_DB_server, Valdalio_DB_pruefgeraet_nr, Valdalio_DB_File_Pfad, Convert.ToInt16(ValdalioDB_Povider), FT);
                 // Up to 10 connection attempts one second apart, so at most about 10 s before the
                 // link check decides.
                 while (i < 10 && data.Database_verbinde() == false)
@@ -1443,8 +1454,8 @@ namespace Switch_Pruefsoftware
 
                 data.set_data(lbl_Auftragsnummer.Text, lbl_serial.Text, "", "", pruef_sec, pruef_ok);
                 // The steps run in this order and stop at the first one returning false. The
-                // connection is closed on both paths; an exception skips the close and ends in the
-                // catch.
+                // connection is closed on both paths; an exception ends in the catch, which closes
+                // it too.
                 if (data.set_TestProtocol() && save_valdalio_db_laser(data, pruef_ok) && save_valdalio_db_pruefergebnisse(data) && data.set_Produkt())
                 {
                     data.Database_schließen();
@@ -1459,6 +1470,7 @@ namespace Switch_Pruefsoftware
             }
             catch
             {
+                if (data != null) data.Database_schließen();
                 MessageBox.Show("Valdalio Datenbankfehler", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }

@@ -107,6 +107,7 @@ namespace Switch_Pruefsoftware
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Seriennummer";
             this.Load += new System.EventHandler(this.frm_serial_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frm_serial_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);

@@ -107,8 +107,18 @@ namespace Switch_Pruefsoftware
         }
 
         /// <summary>
-        /// The caller blocks here until OK or cancel sets rdy, pumping messages every 10 ms so the
-        /// form stays responsive.
+        /// Closing the form any other way (for example Alt+F4) counts as cancel, so rdy is always
+        /// set when the form closes.
+        /// </summary>
+        private void frm_serial_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (!rdy) cancel = true;
+            rdy = true;
+        }
+
+        /// <summary>
+        /// The caller blocks here until OK, cancel or closing sets rdy, pumping messages every 10 ms
+        /// so the form stays responsive.
         /// </summary>
         public void waitfor()
         {

@@ -323,6 +323,25 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
+        public void J4_Toleranzzeile_ohne_Spalte_endet_Schritt_mit_Meldung_statt_Absturz()
+        {
+            Konfig();
+            var ergebnis = new List<string>();
+            Oberflaeche.Sta(() =>
+            {
+                Meldungen();
+                var haupt = Starte();
+                Fortsetzen_aus(haupt);
+                Toleranz(new[] { "1;0,100" }.Concat(Toleranz_gut.Skip(1)).ToArray());
+                Teil(ergebnis);
+                Weiter(haupt, Serial());
+                Ende(haupt);
+            });
+            Assert.Contains(meldungen, m => m.Contains("Fehler in Funktion: pruefung1_0_1"));
+            Assert.Equal(new[] { "FAIL|Fehler bei: " }, ergebnis);
+        }
+
+        [Fact]
         public void J22_Cube_Ausgang_setzen_und_loeschen()
         {
             Konfig();
@@ -385,7 +404,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void Seriennummer_nur_18_Ziffern_Raute_loescht()
+        public void Seriennummer_nur_18_Ziffern_Raute_loescht_Schliessen_bricht_ab()
         {
             var stand = new List<string>();
             Oberflaeche.Sta(() =>
@@ -396,8 +415,11 @@ namespace Switch_Pruefsoftware.Tests
                     Text(serial, "txt_serial", eingabe);
                     stand.Add(((Control)Feld(serial, "txt_serial")).Text + "|" + ((Button)Feld(serial, "btn_ok")).Enabled);
                 }
+                serial.Show();
+                serial.Close();   // ohne OK und Abbrechen (Alt+F4): wie Abbrechen
+                stand.Add(serial.rdy + "|" + serial.cancel);
             });
-            Assert.Equal(new[] { "12345678901234567|False", "123456789012345678|True", "12345678901234567a|False", "|False" }, stand);
+            Assert.Equal(new[] { "12345678901234567|False", "123456789012345678|True", "12345678901234567a|False", "|False", "True|True" }, stand);
         }
     }
 }

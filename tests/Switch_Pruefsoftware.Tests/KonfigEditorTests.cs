@@ -181,6 +181,26 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
+        public void J14_Gespeicherter_Wert_ausserhalb_des_Bereichs_wird_gemeldet()
+        {
+            string[] gut = { "1;0,1;0,2;a", "2;0,1;0,2;b", "3;true;;c", "4;Full-Duplex;;d", "5;100;;e", "6;90;120;f", "7;0;0;g" };
+            string[] schlecht = new[] { "1;-5;0,2;a" }.Concat(gut.Skip(1)).ToArray();
+            Oberflaeche.Sta(() =>
+            {
+                var haupt = Haupt();
+                foreach (var dateien in new[] { new[] { schlecht, gut }, new[] { gut, schlecht } })   // 8 Port, dann 4 Port
+                {
+                    File.WriteAllLines(dir + "Prueftoleranz_8.aim", dateien[0]);
+                    File.WriteAllLines(dir + "Prueftoleranz_4.aim", dateien[1]);
+                    bool meldung = false;
+                    Oberflaeche.BedieneMeldung(m => { meldung = true; m.Close(); });
+                    Rufe(new frm_edit_toleranzen(haupt), "frm_edit_toleranzen_Load", null, EventArgs.Empty);
+                    Assert.True(meldung);
+                }
+            });
+        }
+
+        [Fact]
         public void J15_Wartezeiten_gespeichert_und_wieder_geladen()
         {
             Oberflaeche.Sta(() =>
