@@ -251,13 +251,13 @@ namespace Switch_Pruefsoftware
                 }
                 
 
-                // This sends a real query. "null" means not connected, and "timeout" means the
-                // device did not answer.
+                // This sends a real query. "null" means not connected, "timeout" means the device
+                // did not answer, and "communication error" means the query could not be sent.
                 string connect_test=get_vers();
 
                 bool pollSuccess = sock.Poll(1000, SelectMode.SelectWrite);
                 bool avail = (sock.Available == 0);
-                if (connect_test == "null" || connect_test== "timeout")
+                if (connect_test == "null" || connect_test== "timeout" || connect_test == "communication error")
                     return false;
 
                 if(!pollSuccess&avail)
@@ -492,15 +492,16 @@ namespace Switch_Pruefsoftware
         public bool waitVolt(int kanal, string volt)
         {
             // Reads the set value (VOLT?), not the output, up to 10 times. It is accepted when
-            // strictly within 0.5 either side, e.g. target 12 accepts 11.6 to 12.4. A non-numeric
-            // reply throws out of this method.
+            // strictly within 0.5 either side, e.g. target 12 accepts 11.6 to 12.4. Points are
+            // turned into commas for the comma-decimal culture, as in waitVolt_output. A
+            // non-numeric reply throws out of this method.
             int counter = 0;
             while(counter<10)
             {
-                double volt_now = Convert.ToDouble(get_volt(kanal));
+                double volt_now = Convert.ToDouble(get_volt(kanal).Replace(".", ","));
 
-                if ((volt_now - Convert.ToDouble(volt)) > -0.5 &&
-                    (volt_now - Convert.ToDouble(volt)) < 0.5)
+                if ((volt_now - Convert.ToDouble(volt.Replace(".", ","))) > -0.5 &&
+                    (volt_now - Convert.ToDouble(volt.Replace(".", ","))) < 0.5)
                 {
                     return true;
                 }

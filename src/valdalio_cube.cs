@@ -58,6 +58,8 @@ namespace Switch_Pruefsoftware
                     sock.Close();
                     throw new ApplicationException("Failed to connect server.");
                 }
+                // A refused connection also completes the wait; EndConnect then throws.
+                sock.EndConnect(result);
 
                 if (sock == null)
                 {
@@ -69,14 +71,15 @@ namespace Switch_Pruefsoftware
                     verbindung = true;
                     // output_reset calls set_output, which opens and closes its own connection. It
                     // clears first_run before that, so it does not run again when set_output
-                    // reconnects through open_socket.
-                    if (first_run == true) output_reset();
+                    // reconnects through open_socket. It ends disconnected, so the connection is
+                    // opened again afterwards.
+                    if (first_run == true) { output_reset(); return open_socket(); }
                     first_run = false;
                     return "Verbindung hergestellt";
                 }
             }
             catch {
-
+                if (sock != null) sock.Close();
                 verbindung = false;
                 return "Fehler! Verbindung fehlgeschlagen!";
             }
@@ -97,7 +100,7 @@ namespace Switch_Pruefsoftware
             catch {
 
             }
-            sock.Close();
+            if (sock != null) sock.Close();
         }
 
 
@@ -122,7 +125,7 @@ namespace Switch_Pruefsoftware
 
                 if (write == false && error == true)
                 { //Port nicht erreichbar
-                    verbindung = false;
+                    close_socket();
                     return false; 
                 }
                 else
@@ -669,8 +672,7 @@ namespace Switch_Pruefsoftware
 
         /// <summary>
         /// Each set_output call below opens its own connection, reads the status and closes again,
-        /// so the reset takes one connect round per channel. port_nr 8 lies outside 0 to 7 and
-        /// sends no switching request.
+        /// so the reset takes one connect round per channel.
         /// </summary>
         public void output_reset()
         {
@@ -688,7 +690,7 @@ namespace Switch_Pruefsoftware
                 set_output(1, 4, false, 2);//  mindestens ein Slot ist nicht mit Pin verbunden
                 set_output(1, 6, false, 2);// Meldung 6
                 set_output(1, 7, false, 2);//Zeitüberschreitung
-                set_output(1, 8, false, 2);//Deckel/Schutztür nicht geschlossen
+                set_output(1, 5, false, 2);//Deckel/Schutztür nicht geschlossen
 
                 set_output(0, 0, false, 2);//  Meldung00 (Port0) error f Gruppe 2, wenn false , Error was nicht ganz klar ist.
                 set_output(0, 1, false, 2);// Meldung 1
@@ -697,7 +699,7 @@ namespace Switch_Pruefsoftware
                 set_output(0, 4, false, 2);// Meldung 4
                 set_output(0, 6, false, 2);// Meldung 6
                 set_output(0, 7, false, 2);// Meldung 7
-                set_output(0, 8, false, 2);// Meldung 8
+                set_output(0, 5, false, 2);// Meldung 5
 
            
             

@@ -88,6 +88,9 @@ namespace Switch_Pruefsoftware.Tests
             };
             Oberflaeche.BedieneMeldung(m);
         }
+        /// <summary>Ausgang des Cube-Stand-ins auf Seite 102 ("01" an, "00" aus).</summary>
+        static string Ausgang(string kanal) => Regex.Match(new WebClient { Proxy = null }.DownloadString("http://127.0.0.1/index.sht?reqid=1&page=102&sub=10"), kanal + "<.*?value=\"(\\d+)\"").Groups[1].Value;
+
         static Tuple<string, DialogResult> Antwort(string text, DialogResult r) => Tuple.Create(text, r);
 
         static void Pumpe(int ms, Func<bool> bis = null) { for (var ende = DateTime.Now.AddMilliseconds(ms); DateTime.Now < ende && (bis == null || !bis()); Thread.Sleep(10)) Application.DoEvents(); }
@@ -342,19 +345,37 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
+        public void J22_Neuer_Cube_setzt_Ausgaenge_zurueck_und_schaltet_beim_ersten_Aufruf()
+        {
+            Type typ = typeof(frm_pruefsystem).Assembly.GetType("Switch_Pruefsoftware.valdalio_cube");
+            var stand = new List<string>();
+            Oberflaeche.Sta(() =>
+            {
+                var haupt = new frm_pruefsystem();
+                Func<int, object> cube = port => Activator.CreateInstance(typ, haupt, "127.0.0.1", port);
+                Rufe(cube(80), "set_output", 0, 5, true, 2);
+                stand.Add(Ausgang("X0:05"));
+                Rufe(cube(80), "set_output", 0, 2, true, 2);    // das Zurücksetzen davor löscht auch Kanal 5
+                stand.Add(Ausgang("X0:05") + Ausgang("X0:02"));
+                Assert.False((bool)Rufe(cube(80), "get_port_status", 0, 2, false, 2));   // ohne Verbindung nur der Zwischenspeicher
+                Assert.Equal("Fehler! Verbindung fehlgeschlagen!", Rufe(cube(1), "open_socket"));   // Port weist ab
+            });
+            Assert.Equal(new[] { "01", "0001" }, stand);
+        }
+
+        [Fact]
         public void J22_Cube_Ausgang_setzen_und_loeschen()
         {
             Konfig();
-            Func<string> ausgang = () => Regex.Match(new WebClient { Proxy = null }.DownloadString("http://127.0.0.1/index.sht?reqid=1&page=102&sub=10"), "X0:02<.*?value=\"(\\d+)\"").Groups[1].Value;
             var stand = new List<string>();
             Oberflaeche.Sta(() =>
             {
                 var haupt = Starte();
                 Ende(haupt);   // der Cube-Thread teilt sich den Socket mit den Menüpunkten: er ruht hier
                 Menue(haupt, "setOutputToolStripMenuItem_Click");
-                stand.Add(ausgang());
+                stand.Add(Ausgang("X0:02"));
                 Menue(haupt, "clearOutputToolStripMenuItem_Click");
-                stand.Add(ausgang());
+                stand.Add(Ausgang("X0:02"));
             });
             Assert.Equal(new[] { "01", "00" }, stand);
         }

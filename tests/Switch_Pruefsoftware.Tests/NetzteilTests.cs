@@ -13,6 +13,7 @@ namespace Switch_Pruefsoftware.Tests
             Assert.Equal("Verbindung hergestellt", netzteil.open_socket());
             Assert.True(netzteil.get_socket_state());
             netzteil.set_curr(1, "0,5");
+            Assert.True(netzteil.set_volt_wait(1, "12,5"));   // Antwort "12.5": Punkt als Dezimaltrenner
             Assert.True(netzteil.set_volt_wait(1, "12"));
             Assert.Equal("0.5\n", netzteil.get_curr(1));
             netzteil.set_output(2, false);
