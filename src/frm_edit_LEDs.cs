@@ -89,7 +89,8 @@ namespace Switch_Pruefsoftware
                 Application.DoEvents();
                 // Short pause so the LEDs reflect the new condition before capture.
                 System.Threading.Thread.Sleep(100);
-                bild_abholen();
+                // Without a camera the run ends here, with the module switched off again.
+                if (bild_abholen()) { deinit_modul(); lbl_status.Text = ""; return; }
 
                 lbl_status.Text = "Deinit Modul";
                 Application.DoEvents();
@@ -172,7 +173,13 @@ namespace Switch_Pruefsoftware
 
             lbl_status.Text = "Init Cam";
             Application.DoEvents();
-            MediaVisionCam.connect_device(0,filename,true);
+            if (!MediaVisionCam.connect_device(0,filename,true))
+            {
+                MessageBox.Show("Kamera konnte nicht verbunden werden.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                pictureBox1.Enabled = true;
+                this.Cursor = Cursors.Default;
+                return true;
+            }
 
             lbl_status.Text = "Erstelle Bilderarry";
             Application.DoEvents();

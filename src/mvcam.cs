@@ -262,6 +262,9 @@ namespace Switch_Pruefsoftware
                         return null;
                     }
                 }
+                // A request with an error or another buffer size goes back to the queue as well.
+                fi.imageRequestUnlock(requestNr);
+                fi.imageRequestReset(requestNr);
             }
             return null;
         }
@@ -356,14 +359,14 @@ namespace Switch_Pruefsoftware
 
                 // After five failed tries the loop waits 750 ms and tries again once. If the next
                 // try also fails, the whole capture is abandoned and null is returned.
-                while(buffer == null || trys == 5)
+                while(buffer == null)
                 {
                     Thread.Sleep(100);
 
                     buffer = hole_bild(Kamera, info, false, trys);
                     trys++;
 
-                    if (trys >= 5)
+                    if (trys >= 5 && buffer == null)
                     {
                             Thread.Sleep(750);
 
@@ -373,7 +376,7 @@ namespace Switch_Pruefsoftware
                             }
                             else
                             {
-                                if (info) show_msg_trys();
+                                if (info) show_msg_trys(true);
                                 return null;
                             }
                     }
@@ -394,7 +397,7 @@ namespace Switch_Pruefsoftware
             if (discon) disconnect();
 
             
-            if (info) show_msg_trys();
+            if (info) show_msg_trys(false);
 
             if (vorschau)
             {
@@ -407,14 +410,14 @@ namespace Switch_Pruefsoftware
             }            
         }
 
-        public void show_msg_trys()//Versuche zur Belichtung
+        public void show_msg_trys(bool fehler = true)//Versuche zur Belichtung
         {
             string msg = "";
             for (int i = 0; i < trys_list.Items.Count; i++)
             {
                 msg += "Belichtungszeit_" + i.ToString() + ": " + trys_list.Items[i].ToString() + " \n";
             }
-            if(!infos)MessageBox.Show("Konnte nicht genügend Bilder abholen, neuer Versuch! \n\n" + msg, "Interner Fehler", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if(fehler)MessageBox.Show("Konnte nicht genügend Bilder abholen, neuer Versuch! \n\n" + msg, "Interner Fehler", MessageBoxButtons.OK, MessageBoxIcon.Information);
             else MessageBox.Show(msg, "Information");
         }
 
@@ -449,10 +452,13 @@ namespace Switch_Pruefsoftware
         {
             for(int i = 0; i < image_buffers.Count; i++)
             {
-                baue_bild(i).Save(bildpunkt_file + "_" + i.ToString() + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                Bitmap bild = baue_bild(i);
+                bild.Save(bildpunkt_file + "_" + i.ToString() + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                // The middle image stays in use as roh_Bitmap.
+                if (bild != roh_Bitmap) bild.Dispose();
             }
 
-            baue_bild(-1).Save(bildpunkt_file + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+            using (Bitmap bild = baue_bild(-1)) bild.Save(bildpunkt_file + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
 
             return true;
         }
@@ -480,7 +486,7 @@ namespace Switch_Pruefsoftware
             try
             {
                 // Uses the width field of the last captured image, so every buffer must share that
-                // size. Out-of-range reads return null, and the caller's .Item1 then throws.
+                // size. Out-of-range reads return null, and the caller leaves those pixels out.
                 int r = bild[4 * width * y + 4 * x + 2];
                 int g = bild[4 * width * y + 4 * x + 1];
                 int b = bild[4 * width * y + 4 * x];
@@ -503,7 +509,7 @@ namespace Switch_Pruefsoftware
             {
                 for (j = x - radius; j < x + radius; j++)
                 {
-                    if ((j - x) * (j - x) + (i - y) * (i - y) < radius * radius)
+                    if ((j - x) * (j - x) + (i - y) * (i - y) < radius * radius && get_RGB(images_buffer != -1 ? image_buffers[images_buffer] : bild_buffer, j, i) != null)
                     {
                         if (images_buffer != -1)
                         {
@@ -558,8 +564,9 @@ namespace Switch_Pruefsoftware
                 // new one.
                 if (abs_x <= radius && abs_y <= radius)
                 {
-                    // Removing at i while the index still advances skips the following entry.
+                    // The index steps back after removing at i, so the following entry is checked too.
                     points.Items.RemoveAt(i);
+                    i--;
                     double_p = true;
                 }
             }
@@ -821,8 +828,10 @@ namespace Switch_Pruefsoftware
 
         private void schreibeNr(Bitmap bild, int x, int y, Color Farbe, string Nr, string Name)
         {
-            Graphics measure_graphic = Graphics.FromImage(new Bitmap(1, 1));
-            SizeF size = measure_graphic.MeasureString(Name, new Font("Thaoma", 12, FontStyle.Bold));
+            Bitmap measure_bild = new Bitmap(1, 1);
+            Graphics measure_graphic = Graphics.FromImage(measure_bild);
+            Font schrift = new Font("Thaoma", 12, FontStyle.Bold);
+            SizeF size = measure_graphic.MeasureString(Name, schrift);
 
             Graphics g = Graphics.FromImage(bild);
 
@@ -834,13 +843,14 @@ namespace Switch_Pruefsoftware
             g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
             g.PixelOffsetMode = PixelOffsetMode.HighQuality;
 
-            if(Name == "")g.DrawString(Nr, new Font("Thaoma", 12, FontStyle.Bold), brush, new RectangleF(x - radius - 7, y - radius - 23, 30, 30), stringFormat);
+            if(Name == "")g.DrawString(Nr, schrift, brush, new RectangleF(x - radius - 7, y - radius - 23, 30, 30), stringFormat);
 
             else
             {
-                g.DrawString(Nr + " - " + Name, new Font("Thaoma", 12, FontStyle.Bold), brush, new RectangleF(x - radius - 7 - (size.Width/2), y - radius - 23, 40 + size.Width, 30), stringFormat);
+                g.DrawString(Nr + " - " + Name, schrift, brush, new RectangleF(x - radius - 7 - (size.Width/2), y - radius - 23, 40 + size.Width, 30), stringFormat);
             }
             g.Flush();
+            g.Dispose(); measure_graphic.Dispose(); measure_bild.Dispose(); schrift.Dispose(); brush.Dispose(); stringFormat.Dispose();
         }
 
         private void male_kreis(System.Drawing.Bitmap bild, int n_cx, int n_cy, int radius, System.Drawing.Color Farbe)
@@ -1075,7 +1085,7 @@ namespace Switch_Pruefsoftware
             string ret_str = "";
 
             lade_config_expose(bildpunkt_file);
-            connect_device(0,bildpunkt_file, refresh);
+            if (!connect_device(0,bildpunkt_file, refresh)) return new Tuple<bool, string>(false, "Kamera nicht verbunden");
             
             // The second argument disconnects after capture unless allways_connect is set.
             if (get_singel_image(false, !allways_connect, false) != null)
@@ -1115,7 +1125,7 @@ namespace Switch_Pruefsoftware
         {   
             verbunden = false;
             // Kamera is null if connect_device never found a device.
-            Kamera.close();
+            if (Kamera != null) Kamera.close();
         }
     }
 }

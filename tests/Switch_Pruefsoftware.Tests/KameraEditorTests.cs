@@ -127,6 +127,28 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
+        public void J4_J18_LED_Punkt_am_Bildrand_und_Pruefung_ohne_Kamera()
+        {
+            Oberflaeche.Sta(() =>
+            {
+                var haupt = Hauptfenster();
+                string punkte = haupt.config_dir + "1_Rand.shsw";
+                File.WriteAllLines(punkte, new[] { "3;3;kein Licht;Ecke" });   // der Kreis reicht über den Bildrand
+                File.WriteAllText(punkte + ".expose", "10000;10000;1");
+                File.WriteAllLines(haupt.config_dir + "led_test.shsw", new[] { "Rand" });
+                var kamera = new mvcam(haupt, haupt.config_dir);
+                Assert.Equal(Tuple.Create(true, "OK"), kamera.full_auto_farbe(punkte, false, true, 0));
+                var liste = new ListView();
+                kamera.check_farbe(liste);
+                Assert.StartsWith("ok: ", liste.Items[0].SubItems[5].Text);
+                string bild = Environment.GetEnvironmentVariable("MVCAM_BILD");
+                Environment.SetEnvironmentVariable("MVCAM_BILD", punkte + ".fehlt");
+                try { Assert.False(new mvcam(haupt, haupt.config_dir).full_auto_farbe(punkte, false, true, 0).Item1); }
+                finally { Environment.SetEnvironmentVariable("MVCAM_BILD", bild); }
+            });
+        }
+
+        [Fact]
         public void J20_Datenbankansicht_zeigt_gespeicherte_Pruefung()
         {
             Oberflaeche.Sta(() =>
