@@ -326,22 +326,26 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J4_Toleranzzeile_ohne_Spalte_endet_Schritt_mit_Meldung_statt_Absturz()
+        public void J4_Toleranzzeile_ohne_Spalte_endet_Schritt_mit_Meldung_und_Netzteil_aus()
         {
             Konfig();
-            var ergebnis = new List<string>();
+            Toleranz(new[] { "1;0,100" }.Concat(Toleranz_gut.Skip(1)).ToArray());
+            var netzteil = new hameg_netzteil("127.0.0.1", 5025);
+            Assert.Equal("Verbindung hergestellt", netzteil.open_socket());
+            object ergebnis = null;
             Oberflaeche.Sta(() =>
             {
                 Meldungen();
-                var haupt = Starte();
-                Fortsetzen_aus(haupt);
-                Toleranz(new[] { "1;0,100" }.Concat(Toleranz_gut.Skip(1)).ToArray());
-                Teil(ergebnis);
-                Weiter(haupt, Serial());
-                Ende(haupt);
+                var haupt = new frm_pruefsystem { config_dir = Dir };
+                Func<ListView> liste = () => { var l = new ListView(); var h = l.Handle; return l; };   // Invoke braucht das Handle
+                object ablauf = Activator.CreateInstance(typeof(frm_pruefsystem).Assembly.GetType("Switch_Pruefsoftware.Pruefablauf"),
+                    haupt, liste(), liste(), netzteil, new shsw_ethernet("127.0.0.1", 9500), new mvcam(haupt, Dir), 0, true);
+                ergebnis = Rufe(ablauf, "pruefung1_0_1");
             });
+            Assert.Equal(false, ergebnis);
             Assert.Contains(meldungen, m => m.Contains("Fehler in Funktion: pruefung1_0_1"));
-            Assert.Equal(new[] { "FAIL|Fehler bei: " }, ergebnis);
+            Assert.False(netzteil.get_output_sate(1));
+            netzteil.close_socket();
         }
 
         [Fact]
