@@ -243,6 +243,8 @@ namespace Switch_Pruefsoftware
             {
                 test_namen.Add(cmb_led_test_auswahl.Items[i].ToString());
             }
+            // Before a capture of this test the camera object still holds other points, so the test's own are loaded.
+            if (!cmd_load.Enabled) MediaVisionCam.lade_config_list(filename);
             MediaVisionCam.save_config_list(filename, Convert.ToInt32(num_exp_min.Value), Convert.ToInt32(num_exp_max.Value), Convert.ToDouble(num_exp_inc.Value), test_namen);
         }
 

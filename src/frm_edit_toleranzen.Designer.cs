@@ -531,7 +531,7 @@ namespace Switch_Pruefsoftware
             this.num_8_pruef4_min.Name = "num_8_pruef4_min";
             this.num_8_pruef4_min.Size = new System.Drawing.Size(63, 20);
             this.num_8_pruef4_min.TabIndex = 88;
-            this.num_8_pruef4_min.Text = "full";
+            this.num_8_pruef4_min.Text = "Full-Duplex";
             this.num_8_pruef4_min.Visible = false;
             // 
             // lbl_8_pruefname_4
@@ -794,7 +794,7 @@ namespace Switch_Pruefsoftware
             this.num_4_pruef4_min.Name = "num_4_pruef4_min";
             this.num_4_pruef4_min.Size = new System.Drawing.Size(63, 20);
             this.num_4_pruef4_min.TabIndex = 97;
-            this.num_4_pruef4_min.Text = "full";
+            this.num_4_pruef4_min.Text = "Full-Duplex";
             this.num_4_pruef4_min.Visible = false;
             // 
             // lbl_4_pruefname_4

@@ -121,6 +121,14 @@ namespace Switch_Pruefsoftware.Tests
                 var tests = File.ReadAllLines(dir + "led_test.shsw");
                 Assert.Contains("Blinken", tests);
                 Assert.DoesNotContain("Verworfen", tests);
+
+                // Ohne Aufnahme des neu gewählten Tests speichert Speichern dessen eigene Punkte
+                Element<ComboBox>(leds, "cmb_led_test_auswahl").SelectedItem = "Blinken";
+                Menue(leds, "timer2_Tick");
+                File.WriteAllLines(leds.filename, new[] { "60;20;rot;Blink" });
+                Element<NumericUpDown>(leds, "num_exp_min").Value = 20000;
+                Menue(leds, "cmd_save_Click");
+                Assert.Equal(new[] { "60;20;rot;Blink" }, File.ReadAllLines(leds.filename));
                 }
                 finally { Environment.SetEnvironmentVariable("MVCAM_BILD", bild_vorher); }   // die anderen Tests nutzen das Bild von scripts/test.sh
             });

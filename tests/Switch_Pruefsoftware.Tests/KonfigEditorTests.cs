@@ -222,11 +222,14 @@ namespace Switch_Pruefsoftware.Tests
             {
                 var haupt = Haupt();
                 Func<Form>[] editoren = { () => new frm_edit_all_config(haupt), () => new frm_edit_ausgabe(haupt), () => new frm_edit_geraete_ip(haupt),
-                    () => new frm_edit_pruefkonstanten(haupt), () => new frm_edit_admin_passwd(haupt) };
+                    () => new frm_edit_pruefkonstanten(haupt), () => new frm_edit_admin_passwd(haupt), () => new frm_edit_toleranzen(haupt) };
                 // Leerer Konfigordner: OK mit den Voreinstellungen ergibt Dateien, die frm_pruefsystem liest
                 foreach (var editor in editoren) { Oberflaeche.Bediene<Form>(Ok); editor().ShowDialog(); }
-                foreach (string leser in new[] { "lade_config_algemein", "get_ausgabe_art", "fuelle_geraete_addressen", "check_Pruefparameter", "check_passwd" })
+                foreach (string leser in new[] { "lade_config_algemein", "get_ausgabe_art", "fuelle_geraete_addressen", "check_Pruefparameter", "check_passwd", "check_Prueftoleranz" })
                     Assert.True((bool)Rufe(haupt, leser), leser);
+                // Die Vorgaben für Link, Duplex und Geschwindigkeit sind die Texte, die shsw_ethernet.Port_info liefert
+                foreach (string datei in new[] { "Prueftoleranz_8.aim", "Prueftoleranz_4.aim" })
+                    Assert.Equal(new[] { "true", "Full-Duplex", "100" }, Datei(datei).Skip(2).Take(3).Select(z => z.Split(';')[1]));
                 Assert.Equal("test", haupt.passwd);
                 // Vorhandene Werte zeigt der Editor an: erneutes OK schreibt dieselben Dateien
                 File.WriteAllLines(dir + "config.aim", new[] { "einheiten;true", "artikelnummer;false", "artikelnummer_auto;true", "auftragsnummer;true",
