@@ -34,7 +34,7 @@ namespace Switch_Pruefsoftware
             
             // The gap counts from construction, so the first command also waits until more than
             // 350 ms have passed.
-            last_kommuinkation = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
+            last_kommuinkation = DateTime.UtcNow.Ticks / TimeSpan.TicksPerMillisecond;
         }
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace Switch_Pruefsoftware
         /// </summary>
         private bool wait_for_kommunikation_ok()
         {
-            long time_ticks = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
+            long time_ticks = DateTime.UtcNow.Ticks / TimeSpan.TicksPerMillisecond;
 
             if ((time_ticks-last_kommuinkation)> min_wait_time_kommuinkation)
             {
