@@ -92,7 +92,7 @@ namespace Switch_Pruefsoftware
             {
                 // When the file is missing or unreadable, a default file is written. Its values
                 // use a comma decimal separator and are parsed with the current culture on the
-                // next start.
+                // next read.
                 string[] outStrArray = new string[6];
 
                 outStrArray[0] = "Radius;14;";
@@ -857,7 +857,7 @@ namespace Switch_Pruefsoftware
         {
             double error = -(double)radius;
             // Midpoint circle walk over one octant, mirrored to eight. The half-pixel offsets
-            // centre the ring on the pixel. SetPixel throws when the ring leaves the bitmap.
+            // centre the ring on the pixel. Ring pixels outside the bitmap are left out.
             double x = (double)radius - 0.5;
             double y = 0.5;
             double cx = n_cx - 0.5;
@@ -866,25 +866,25 @@ namespace Switch_Pruefsoftware
 
             while (x >= y)
             {
-                bild.SetPixel((int)(cx + x), (int)(cy + y), Farbe);
-                bild.SetPixel((int)(cx + y), (int)(cy + x), Farbe);
+                setze_pixel(bild, (int)(cx + x), (int)(cy + y), Farbe);
+                setze_pixel(bild, (int)(cx + y), (int)(cy + x), Farbe);
 
                 if (x != 0)
                 {
-                    bild.SetPixel((int)(cx - x), (int)(cy + y), Farbe);
-                    bild.SetPixel((int)(cx + y), (int)(cy - x), Farbe);
+                    setze_pixel(bild, (int)(cx - x), (int)(cy + y), Farbe);
+                    setze_pixel(bild, (int)(cx + y), (int)(cy - x), Farbe);
                 }
 
                 if (y != 0)
                 {
-                    bild.SetPixel((int)(cx + x), (int)(cy - y), Farbe);
-                    bild.SetPixel((int)(cx - y), (int)(cy + x), Farbe);
+                    setze_pixel(bild, (int)(cx + x), (int)(cy - y), Farbe);
+                    setze_pixel(bild, (int)(cx - y), (int)(cy + x), Farbe);
                 }
 
                 if (x != 0 && y != 0)
                 {
-                    bild.SetPixel((int)(cx - x), (int)(cy - y), Farbe);
-                    bild.SetPixel((int)(cx - y), (int)(cy - x), Farbe);
+                    setze_pixel(bild, (int)(cx - x), (int)(cy - y), Farbe);
+                    setze_pixel(bild, (int)(cx - y), (int)(cy - x), Farbe);
                 }
 
                 error += y;
@@ -898,6 +898,12 @@ namespace Switch_Pruefsoftware
                     error -= x;
                 }
             }
+        }
+
+        // Leaves out pixels outside the bitmap, where SetPixel throws, e.g. for a point at the image edge.
+        private void setze_pixel(System.Drawing.Bitmap bild, int x, int y, System.Drawing.Color Farbe)
+        {
+            if (x >= 0 && y >= 0 && x < bild.Width && y < bild.Height) bild.SetPixel(x, y, Farbe);
         }
 
         //prüft die die rot, grün oder gelb ist
@@ -1084,6 +1090,7 @@ namespace Switch_Pruefsoftware
             bool ret = false;
             string ret_str = "";
 
+            lade_config();   // settings changed in the camera configuration apply to the next check
             lade_config_expose(bildpunkt_file);
             if (!connect_device(0,bildpunkt_file, refresh)) return new Tuple<bool, string>(false, "Kamera nicht verbunden");
             

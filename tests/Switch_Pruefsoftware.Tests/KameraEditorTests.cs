@@ -60,6 +60,10 @@ namespace Switch_Pruefsoftware.Tests
                 Assert.Equal(20, kamera.radius);
                 Assert.Equal(3.1, kamera.rot);
                 Assert.Equal(7, kamera.licht);
+                // Die Kamera des laufenden Programms nimmt die Änderung mit dem nächsten LED-Test auf
+                File.WriteAllLines(datei, File.ReadAllLines(datei).Select(z => z.Replace("Radius;20;", "Radius;16;")));
+                kamera.full_auto_farbe(haupt.config_dir + "fehlt.shsw", false, true, 0);
+                Assert.Equal(16, kamera.radius);
             });
         }
 
@@ -149,6 +153,8 @@ namespace Switch_Pruefsoftware.Tests
                 var liste = new ListView();
                 kamera.check_farbe(liste);
                 Assert.StartsWith("ok: ", liste.Items[0].SubItems[5].Text);
+                kamera.baue_bild(kamera.get_bild_count() / 2);   // Kreise am Bildrand wie nach der Prüfung im LED-Editor
+                kamera.aktu_bild_kreise(true);
                 string bild = Environment.GetEnvironmentVariable("MVCAM_BILD");
                 Environment.SetEnvironmentVariable("MVCAM_BILD", punkte + ".fehlt");
                 try { Assert.False(new mvcam(haupt, haupt.config_dir).full_auto_farbe(punkte, false, true, 0).Item1); }
