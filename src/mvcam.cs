@@ -486,7 +486,7 @@ namespace Switch_Pruefsoftware
             try
             {
                 // Uses the width field of the last captured image, so every buffer must share that
-                // size. Out-of-range reads return null, and the caller leaves those pixels out.
+                // size. Out-of-range reads return null.
                 int r = bild[4 * width * y + 4 * x + 2];
                 int g = bild[4 * width * y + 4 * x + 1];
                 int b = bild[4 * width * y + 4 * x];
@@ -503,13 +503,13 @@ namespace Switch_Pruefsoftware
             int i;
             int j, r, g, b, n;
             r = g = b = n = 0;
-            // Averages only the pixels strictly inside the circle. The loop bounds exclude the row
-            // y + radius and the column x + radius.
+            // Averages only the pixels strictly inside the circle and inside the picture. The loop
+            // bounds exclude the row y + radius and the column x + radius.
             for (i = y - radius; i < y + radius; i++)
             {
                 for (j = x - radius; j < x + radius; j++)
                 {
-                    if ((j - x) * (j - x) + (i - y) * (i - y) < radius * radius && get_RGB(images_buffer != -1 ? image_buffers[images_buffer] : bild_buffer, j, i) != null)
+                    if ((j - x) * (j - x) + (i - y) * (i - y) < radius * radius && j >= 0 && i >= 0 && j < width && i < height)
                     {
                         if (images_buffer != -1)
                         {

@@ -148,6 +148,17 @@ namespace Switch_Pruefsoftware.Tests
                 File.WriteAllLines(punkte, new[] { "3;3;kein Licht;Ecke" });   // der Kreis reicht über den Bildrand
                 File.WriteAllText(punkte + ".expose", "10000;10000;1");
                 File.WriteAllLines(haupt.config_dir + "led_test.shsw", new[] { "Rand" });
+                string bild = Environment.GetEnvironmentVariable("MVCAM_BILD");
+                using (var dunkel = new Bitmap(120, 80))   // dunkel mit hellem rechtem Rand: links vom Bild liegt kein Pixel der Vorzeile
+                using (var g = Graphics.FromImage(dunkel))
+                {
+                    g.Clear(Color.Black);
+                    g.FillRectangle(Brushes.White, 100, 0, 20, 80);
+                    dunkel.Save(punkte + ".png");
+                }
+                Environment.SetEnvironmentVariable("MVCAM_BILD", punkte + ".png");
+                try
+                {
                 var kamera = new mvcam(haupt, haupt.config_dir);
                 Assert.Equal(Tuple.Create(true, "OK"), kamera.full_auto_farbe(punkte, false, true, 0));
                 var liste = new ListView();
@@ -155,9 +166,9 @@ namespace Switch_Pruefsoftware.Tests
                 Assert.StartsWith("ok: ", liste.Items[0].SubItems[5].Text);
                 kamera.baue_bild(kamera.get_bild_count() / 2);   // Kreise am Bildrand wie nach der Prüfung im LED-Editor
                 kamera.aktu_bild_kreise(true);
-                string bild = Environment.GetEnvironmentVariable("MVCAM_BILD");
                 Environment.SetEnvironmentVariable("MVCAM_BILD", punkte + ".fehlt");
-                try { Assert.False(new mvcam(haupt, haupt.config_dir).full_auto_farbe(punkte, false, true, 0).Item1); }
+                Assert.False(new mvcam(haupt, haupt.config_dir).full_auto_farbe(punkte, false, true, 0).Item1);
+                }
                 finally { Environment.SetEnvironmentVariable("MVCAM_BILD", bild); }
             });
         }
