@@ -144,7 +144,7 @@ namespace Switch_Pruefsoftware
             this.rdb_switch_8.TabStop = true;
             this.rdb_switch_8.Text = "Switch 8 Port";
             this.rdb_switch_8.UseVisualStyleBackColor = true;
-            this.rdb_switch_8.CheckedChanged += new System.EventHandler(this.rdb_di16_8_CheckedChanged);
+            this.rdb_switch_8.CheckedChanged += new System.EventHandler(this.rdb_switch_8_CheckedChanged);
             // 
             // rdb_switch_4
             // 
@@ -156,7 +156,7 @@ namespace Switch_Pruefsoftware
             this.rdb_switch_4.TabStop = true;
             this.rdb_switch_4.Text = "Switch 4 Port";
             this.rdb_switch_4.UseVisualStyleBackColor = true;
-            this.rdb_switch_4.CheckedChanged += new System.EventHandler(this.rdb_di8_4_CheckedChanged);
+            this.rdb_switch_4.CheckedChanged += new System.EventHandler(this.rdb_switch_4_CheckedChanged);
             // 
             // groupBox2
             // 
@@ -252,7 +252,7 @@ namespace Switch_Pruefsoftware
             this.cmd_get_bild.TabIndex = 12;
             this.cmd_get_bild.Text = "Bildabholen";
             this.cmd_get_bild.UseVisualStyleBackColor = true;
-            this.cmd_get_bild.Click += new System.EventHandler(this.button1_Click);
+            this.cmd_get_bild.Click += new System.EventHandler(this.cmd_get_bild_Click);
             // 
             // cmd_load
             // 

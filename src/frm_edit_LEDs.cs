@@ -10,17 +10,17 @@ namespace Switch_Pruefsoftware
 {
     public partial class frm_edit_LEDs : Form
     {
-        public frm_edit_LEDs(frm_pruefsystem hauptfenster, hameg_netzteil dual_netzteil, mvcam MediaVisionCam, shsw_ethernet netzwerkanalysator )
+        public frm_edit_LEDs(frm_pruefsystem hauptfenster, hameg_netzteil dual_netzteil, mvcam MatrixVisionCam, shsw_ethernet netzwerkanalysator )
         {
             InitializeComponent();
             this.hauptfenster = hauptfenster;
-            this.MediaVisionCam = MediaVisionCam;
+            this.MatrixVisionCam = MatrixVisionCam;
             this.dual_netzteil = dual_netzteil;
             this.netzwerkanalysator = netzwerkanalysator;
         }
 
         private frm_pruefsystem hauptfenster;
-        private mvcam MediaVisionCam;
+        private mvcam MatrixVisionCam;
         private hameg_netzteil dual_netzteil;
         public string filename = "";
         private shsw_ethernet netzwerkanalysator;
@@ -119,7 +119,7 @@ namespace Switch_Pruefsoftware
             dual_netzteil.set_volt(2, "24.00");
             dual_netzteil.set_curr(2, "0.500");
             dual_netzteil.set_output(1, true);
-            dual_netzteil.set_output(2, true); ;
+            dual_netzteil.set_output(2, true);
             System.Threading.Thread.Sleep(5000);
 
         }
@@ -166,14 +166,14 @@ namespace Switch_Pruefsoftware
             Application.DoEvents();
 
             lbl_status.Text = "Init Expose";
-            MediaVisionCam = new mvcam(hauptfenster, hauptfenster.config_dir);
+            MatrixVisionCam = new mvcam(hauptfenster, hauptfenster.config_dir);
             // Exposure comes from the saved config when one loads; otherwise from the three
             // numeric fields.
-            if(!config_laden_expose()) MediaVisionCam.set_expose(Convert.ToInt32(num_exp_min.Value), Convert.ToInt32(num_exp_max.Value), Convert.ToDouble(num_exp_inc.Value));
+            if(!config_laden_expose()) MatrixVisionCam.set_expose(Convert.ToInt32(num_exp_min.Value), Convert.ToInt32(num_exp_max.Value), Convert.ToDouble(num_exp_inc.Value));
 
             lbl_status.Text = "Init Cam";
             Application.DoEvents();
-            if (!MediaVisionCam.connect_device(0,filename,true))
+            if (!MatrixVisionCam.connect_device(0,filename,true))
             {
                 MessageBox.Show("Kamera konnte nicht verbunden werden.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 pictureBox1.Enabled = true;
@@ -183,25 +183,25 @@ namespace Switch_Pruefsoftware
 
             lbl_status.Text = "Erstelle Bilderarry";
             Application.DoEvents();
-            MediaVisionCam.get_singel_image(false, true, true);
+            MatrixVisionCam.get_singel_image(false, true, true);
             Application.DoEvents();
 
-            pictureBox1.Height = MediaVisionCam.height; ;
-            pictureBox1.Width = MediaVisionCam.width ;
+            pictureBox1.Height = MatrixVisionCam.height;
+            pictureBox1.Width = MatrixVisionCam.width ;
             pictureBox1.Visible = true;
 
             lbl_status.Text = "Bau Vorschaubilder";
             Application.DoEvents();
             // The preview is the middle image of the exposure series, e.g. 7 images gives index 3.
-            pictureBox1.Image = (Image)MediaVisionCam.baue_bild(MediaVisionCam.get_bild_count()/2);
+            pictureBox1.Image = MatrixVisionCam.baue_bild(MatrixVisionCam.get_bild_count()/2);
 
             lbl_status.Text = "Speichere Bilder";
             Application.DoEvents();
-            for(int i = 0;i< MediaVisionCam.get_bild_count(); i++)
+            for(int i = 0;i< MatrixVisionCam.get_bild_count(); i++)
             {
                 lbl_status.Text = "Speichere Bild Nr " + i.ToString();
                 Application.DoEvents();
-                MediaVisionCam.baue_bild(i);
+                MatrixVisionCam.baue_bild(i);
             }
                 
 
@@ -244,8 +244,8 @@ namespace Switch_Pruefsoftware
                 test_namen.Add(cmb_led_test_auswahl.Items[i].ToString());
             }
             // Before a capture of this test the camera object still holds other points, so the test's own are loaded.
-            if (!cmd_load.Enabled) MediaVisionCam.lade_config_list(filename);
-            MediaVisionCam.save_config_list(filename, Convert.ToInt32(num_exp_min.Value), Convert.ToInt32(num_exp_max.Value), Convert.ToDouble(num_exp_inc.Value), test_namen);
+            if (!cmd_load.Enabled) MatrixVisionCam.lade_config_list(filename);
+            MatrixVisionCam.save_config_list(filename, Convert.ToInt32(num_exp_min.Value), Convert.ToInt32(num_exp_max.Value), Convert.ToDouble(num_exp_inc.Value), test_namen);
         }
 
         /// <summary>
@@ -255,9 +255,9 @@ namespace Switch_Pruefsoftware
         private bool config_laden_expose()
         {
 
-            if( MediaVisionCam.lade_config_list(filename))
+            if( MatrixVisionCam.lade_config_list(filename))
             {
-                Tuple<int, int, double> exposure = MediaVisionCam.get_expose();
+                Tuple<int, int, double> exposure = MatrixVisionCam.get_expose();
                 num_exp_min.Value = exposure.Item1;
                 num_exp_max.Value = exposure.Item2;
                 num_exp_inc.Value = Convert.ToDecimal(exposure.Item3);
@@ -270,14 +270,14 @@ namespace Switch_Pruefsoftware
 
         private void config_laden()
         {
-            if (!MediaVisionCam.lade_config_list(filename))
+            if (!MatrixVisionCam.lade_config_list(filename))
             {
                 MessageBox.Show("LED-Test konnte nicht geladen werden.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 cmd_man_check.Enabled = false;
                 return;
             }
-            pictureBox1.Image = (Image)MediaVisionCam.aktu_bild_kreise(false);
-            Tuple<int, int, double> exposure = MediaVisionCam.get_expose();
+            pictureBox1.Image = MatrixVisionCam.aktu_bild_kreise(false);
+            Tuple<int, int, double> exposure = MatrixVisionCam.get_expose();
             num_exp_min.Value = exposure.Item1;
             num_exp_max.Value = exposure.Item2;
             num_exp_inc.Value = Convert.ToDecimal(exposure.Item3);
@@ -286,8 +286,8 @@ namespace Switch_Pruefsoftware
 
         private void man_check()
         {
-            MediaVisionCam.check_farbe(listView1);
-            pictureBox1.Image = (Image)MediaVisionCam.aktu_bild_kreise(true);
+            MatrixVisionCam.check_farbe(listView1);
+            pictureBox1.Image = MatrixVisionCam.aktu_bild_kreise(true);
         }
 
         /// <summary>
@@ -296,8 +296,8 @@ namespace Switch_Pruefsoftware
         /// </summary>
         private void pictureBox1_Click(object sender, EventArgs e)
         {
-            MediaVisionCam.new_point(x, y);
-            pictureBox1.Image = (Image)MediaVisionCam.aktu_bild_kreise(false);
+            MatrixVisionCam.new_point(x, y);
+            pictureBox1.Image = MatrixVisionCam.aktu_bild_kreise(false);
             cmd_save.Enabled = true;
         }
 
@@ -307,7 +307,7 @@ namespace Switch_Pruefsoftware
             y = e.Location.Y;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void cmd_get_bild_Click(object sender, EventArgs e)
         {
             label1.Visible = true;
 
@@ -339,8 +339,6 @@ namespace Switch_Pruefsoftware
         /// </summary>
         private void timer2_Tick(object sender, EventArgs e)
         {
-            int aktuelle_modul_auswahl = hauptfenster.adapter_typ_OT;
-            
             filename = "";
             if (cmb_led_test_auswahl.SelectedIndex !=-1 ) filename = cmb_led_test_auswahl.SelectedItem.ToString()+".shsw"; 
                 
@@ -376,12 +374,12 @@ namespace Switch_Pruefsoftware
             }
         }
 
-        private void rdb_di8_4_CheckedChanged(object sender, EventArgs e)
+        private void rdb_switch_4_CheckedChanged(object sender, EventArgs e)
         {
             reset();
         }
 
-        private void rdb_di16_8_CheckedChanged(object sender, EventArgs e)
+        private void rdb_switch_8_CheckedChanged(object sender, EventArgs e)
         {
             reset();
         }

@@ -411,7 +411,7 @@ namespace Switch_Pruefsoftware
             this.cmb_speed_status_8.Name = "cmb_speed_status_8";
             this.cmb_speed_status_8.Size = new System.Drawing.Size(63, 21);
             this.cmb_speed_status_8.TabIndex = 111;
-            this.cmb_speed_status_8.SelectedIndexChanged += new System.EventHandler(this.cmb_speed_status_8_SelectedIndexChanged_1);
+            this.cmb_speed_status_8.SelectedIndexChanged += new System.EventHandler(this.cmb_speed_status_8_SelectedIndexChanged);
             // 
             // cmb_duplex_status_8
             // 
@@ -425,7 +425,7 @@ namespace Switch_Pruefsoftware
             this.cmb_duplex_status_8.Name = "cmb_duplex_status_8";
             this.cmb_duplex_status_8.Size = new System.Drawing.Size(63, 21);
             this.cmb_duplex_status_8.TabIndex = 110;
-            this.cmb_duplex_status_8.SelectedIndexChanged += new System.EventHandler(this.cmb_speed_status_8_SelectedIndexChanged);
+            this.cmb_duplex_status_8.SelectedIndexChanged += new System.EventHandler(this.cmb_duplex_status_8_SelectedIndexChanged);
             // 
             // cmb_link_status_8
             // 
@@ -674,7 +674,7 @@ namespace Switch_Pruefsoftware
             this.cmb_speed_status_4.Name = "cmb_speed_status_4";
             this.cmb_speed_status_4.Size = new System.Drawing.Size(63, 21);
             this.cmb_speed_status_4.TabIndex = 112;
-            this.cmb_speed_status_4.SelectedIndexChanged += new System.EventHandler(this.cmb_speed_status_4_SelectedIndexChanged_1);
+            this.cmb_speed_status_4.SelectedIndexChanged += new System.EventHandler(this.cmb_speed_status_4_SelectedIndexChanged);
             // 
             // cmb_duplex_status_4
             // 
@@ -688,7 +688,7 @@ namespace Switch_Pruefsoftware
             this.cmb_duplex_status_4.Name = "cmb_duplex_status_4";
             this.cmb_duplex_status_4.Size = new System.Drawing.Size(63, 21);
             this.cmb_duplex_status_4.TabIndex = 111;
-            this.cmb_duplex_status_4.SelectedIndexChanged += new System.EventHandler(this.cmb_speed_status_4_SelectedIndexChanged);
+            this.cmb_duplex_status_4.SelectedIndexChanged += new System.EventHandler(this.cmb_duplex_status_4_SelectedIndexChanged);
             // 
             // cmb_link_status_4
             // 

@@ -166,9 +166,9 @@ namespace Switch_Pruefsoftware
             file[1] = lbl_8_pruefnr_2.Text + ";" + num_8_pruef2_min.Value.ToString() + ";" + num_8_pruef2_max.Value.ToString() + ";" + lbl_8_pruefname_2.Text;
             // Status checks store only a min. The doubled separator leaves max empty, so the name
             // stays the fourth field.
-            file[2] = lbl_8_pruefnr_3.Text + ";" + num_8_pruef3_min.Text.ToString() + ";" + ";" + lbl_8_pruefname_3.Text;
-            file[3] = lbl_8_pruefnr_4.Text + ";" + num_8_pruef4_min.Text.ToString() + ";" + ";" + lbl_8_pruefname_4.Text;
-            file[4] = lbl_8_pruefnr_5.Text + ";" + num_8_pruef5_min.Text.ToString() + ";" + ";" + lbl_8_pruefname_5.Text;
+            file[2] = lbl_8_pruefnr_3.Text + ";" + num_8_pruef3_min.Text + ";" + ";" + lbl_8_pruefname_3.Text;
+            file[3] = lbl_8_pruefnr_4.Text + ";" + num_8_pruef4_min.Text + ";" + ";" + lbl_8_pruefname_4.Text;
+            file[4] = lbl_8_pruefnr_5.Text + ";" + num_8_pruef5_min.Text + ";" + ";" + lbl_8_pruefname_5.Text;
             file[5] = lbl_8_pruefnr_6.Text + ";" + num_8_pruef6_min.Value.ToString() + ";" + num_8_pruef6_max.Value.ToString() + ";" + lbl_8_pruefname_6.Text;
             file[6] = lbl_8_pruefnr_7.Text + ";" + num_8_pruef7_min.Value.ToString() + ";" + num_8_pruef7_max.Value.ToString() + ";" + lbl_8_pruefname_7.Text;
             #endregion
@@ -195,9 +195,9 @@ namespace Switch_Pruefsoftware
 
             file[0] = lbl_4_pruefnr_1.Text + ";" + num_4_pruef1_min.Value.ToString() + ";" + num_4_pruef1_max.Value.ToString() + ";" + lbl_4_pruefname_1.Text;
             file[1] = lbl_4_pruefnr_2.Text + ";" + num_4_pruef2_min.Value.ToString() + ";" + num_4_pruef2_max.Value.ToString() + ";" + lbl_4_pruefname_2.Text;
-            file[2] = lbl_4_pruefnr_3.Text + ";" + num_4_pruef3_min.Text.ToString() + ";" + ";" + lbl_4_pruefname_3.Text;
-            file[3] = lbl_4_pruefnr_4.Text + ";" + num_4_pruef4_min.Text.ToString() + ";" + ";" + lbl_4_pruefname_4.Text;
-            file[4] = lbl_4_pruefnr_5.Text + ";" + num_4_pruef5_min.Text.ToString() + ";" + ";" + lbl_4_pruefname_5.Text;
+            file[2] = lbl_4_pruefnr_3.Text + ";" + num_4_pruef3_min.Text + ";" + ";" + lbl_4_pruefname_3.Text;
+            file[3] = lbl_4_pruefnr_4.Text + ";" + num_4_pruef4_min.Text + ";" + ";" + lbl_4_pruefname_4.Text;
+            file[4] = lbl_4_pruefnr_5.Text + ";" + num_4_pruef5_min.Text + ";" + ";" + lbl_4_pruefname_5.Text;
             file[5] = lbl_4_pruefnr_6.Text + ";" + num_4_pruef6_min.Value.ToString() + ";" + num_4_pruef6_max.Value.ToString() + ";" + lbl_4_pruefname_6.Text;
             file[6] = lbl_4_pruefnr_7.Text + ";" + num_4_pruef7_min.Value.ToString() + ";" + num_4_pruef7_max.Value.ToString() + ";" + lbl_4_pruefname_7.Text;
             #endregion
@@ -242,32 +242,28 @@ namespace Switch_Pruefsoftware
             if (cmb_link_status_4.SelectedIndex == -1) num_4_pruef3_min.Text = "Toleranzen Fehler";
         }
 
-        /// <summary>
-        /// Wired to the duplex combo in the designer despite its name. The speed combo uses the _1
-        /// handler.
-        /// </summary>
-        private void cmb_speed_status_8_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmb_duplex_status_8_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cmb_duplex_status_8.SelectedIndex == 1) num_8_pruef4_min.Text = "Half-Duplex";
             if (cmb_duplex_status_8.SelectedIndex == 0) num_8_pruef4_min.Text = "Full-Duplex";
             if (cmb_duplex_status_8.SelectedIndex == -1) num_8_pruef4_min.Text = "Toleranzen Fehler";
         }
 
-        private void cmb_speed_status_4_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmb_duplex_status_4_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cmb_duplex_status_4.SelectedIndex == 1) num_4_pruef4_min.Text = "Half-Duplex";
             if (cmb_duplex_status_4.SelectedIndex == 0) num_4_pruef4_min.Text = "Full-Duplex";
             if (cmb_duplex_status_4.SelectedIndex == -1) num_4_pruef4_min.Text = "Toleranzen Fehler";
         }
 
-        private void cmb_speed_status_8_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void cmb_speed_status_8_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cmb_speed_status_8.SelectedIndex == 1) num_8_pruef5_min.Text = "10";
             if (cmb_speed_status_8.SelectedIndex == 0) num_8_pruef5_min.Text = "100";
             if (cmb_speed_status_8.SelectedIndex == -1) num_8_pruef5_min.Text = "Toleranzen Fehler";
         }
 
-        private void cmb_speed_status_4_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void cmb_speed_status_4_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cmb_speed_status_4.SelectedIndex == 1) num_4_pruef5_min.Text = "10";
             if (cmb_speed_status_4.SelectedIndex == 0) num_4_pruef5_min.Text = "100";
