@@ -447,9 +447,7 @@ namespace Switch_Pruefsoftware
             if (Hauptfenster.hold_on == true)
             {
                 DialogResult messergebnis = MessageBox.Show("Prüfung wird angehaltet. Zum Fortsetzen mit OK bestätigen \n\n" + beschreibung + "\n Aktueller Messwert: " + ist_wert + "\n\n(Im Einzelschrittmodus kann der Ist-Wert unter Umständen (Timings) nicht korrekt sein)", "Einzelschritt", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
-                // The result is compared through its name, which is "Cancel" for
-                // DialogResult.Cancel.
-                if(messergebnis.ToString() == "Cancel"){
+                if(messergebnis == DialogResult.Cancel){
                     MessageBox.Show("Prüfung wird nun ohne Unterbrechung fortgesetzt", "Einzelschritt", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     Hauptfenster.hold_on = false;
                 }
@@ -480,11 +478,11 @@ namespace Switch_Pruefsoftware
                 double strom_messung = dual_netzteil.get_curr_mess(1);
                 ListViewItem pruef_1_0_1 = new ListViewItem();
                 pruef_1_0_1.Text = "P1.0.1 - Stromaufnahme des Moduls - Prüfung UA=24V und UB=0V - Strom UA";
-                pruef_1_0_1.SubItems.Add(this.FindePraefix(untergrenze_strom_g, "A").ToString());
-                pruef_1_0_1.SubItems.Add(this.FindePraefix(obergrenze_strom_g, "A").ToString());
-                pruef_1_0_1.SubItems.Add(this.FindePraefix(strom_messung, "A").ToString());
+                pruef_1_0_1.SubItems.Add(this.FindePraefix(untergrenze_strom_g, "A"));
+                pruef_1_0_1.SubItems.Add(this.FindePraefix(obergrenze_strom_g, "A"));
+                pruef_1_0_1.SubItems.Add(this.FindePraefix(strom_messung, "A"));
 
-                hold_pruef(pruef_1_0_1.Text, this.FindePraefix(strom_messung, "A").ToString());
+                hold_pruef(pruef_1_0_1.Text, this.FindePraefix(strom_messung, "A"));
 
                 if (strom_messung >= untergrenze_strom_g && strom_messung <= obergrenze_strom_g)
                 {
@@ -533,11 +531,11 @@ namespace Switch_Pruefsoftware
                 double strom_messung = dual_netzteil.get_curr_mess(2);
                 ListViewItem pruef_1_0_2 = new ListViewItem();
                 pruef_1_0_2.Text = "P1.0.2 - Stromaufnahme des Moduls - Prüfung UA=0V und UB=24V - Strom UB";
-                pruef_1_0_2.SubItems.Add(this.FindePraefix(untergrenze_strom_g, "A").ToString());
-                pruef_1_0_2.SubItems.Add(this.FindePraefix(obergrenze_strom_g, "A").ToString());
-                pruef_1_0_2.SubItems.Add(this.FindePraefix(strom_messung, "A").ToString());
+                pruef_1_0_2.SubItems.Add(this.FindePraefix(untergrenze_strom_g, "A"));
+                pruef_1_0_2.SubItems.Add(this.FindePraefix(obergrenze_strom_g, "A"));
+                pruef_1_0_2.SubItems.Add(this.FindePraefix(strom_messung, "A"));
 
-                hold_pruef(pruef_1_0_2.Text, this.FindePraefix(strom_messung, "A").ToString());
+                hold_pruef(pruef_1_0_2.Text, this.FindePraefix(strom_messung, "A"));
 
                 if (strom_messung >= untergrenze_strom_g && strom_messung <= obergrenze_strom_g)
                 {
@@ -596,10 +594,10 @@ namespace Switch_Pruefsoftware
 
                 ListViewItem pruef_1_0_3 = new ListViewItem();
                 pruef_1_0_3.Text = "P1.0.3 - Stromaufnahme des Moduls - Prüfung UA=24V und UB=24V - Strom UA";
-                pruef_1_0_3.SubItems.Add(this.FindePraefix(untergrenze_strom_1, "A").ToString());
-                pruef_1_0_3.SubItems.Add(this.FindePraefix(obergrenze_strom_1, "A").ToString());
-                pruef_1_0_3.SubItems.Add(this.FindePraefix(strom_messung_1, "A").ToString());
-                hold_pruef(pruef_1_0_3.Text, this.FindePraefix(strom_messung_1, "A").ToString());
+                pruef_1_0_3.SubItems.Add(this.FindePraefix(untergrenze_strom_1, "A"));
+                pruef_1_0_3.SubItems.Add(this.FindePraefix(obergrenze_strom_1, "A"));
+                pruef_1_0_3.SubItems.Add(this.FindePraefix(strom_messung_1, "A"));
+                hold_pruef(pruef_1_0_3.Text, this.FindePraefix(strom_messung_1, "A"));
 
                 if (strom_messung_1 >= untergrenze_strom_1 && strom_messung_1 <= obergrenze_strom_1)
                 {
@@ -618,10 +616,10 @@ namespace Switch_Pruefsoftware
 
                 ListViewItem pruef_1_0_4 = new ListViewItem();
                 pruef_1_0_4.Text = "P1.0.4 - Stromaufnahme des Moduls - Prüfung UA=24V und UB=24V - Strom UB";
-                pruef_1_0_4.SubItems.Add(this.FindePraefix(untergrenze_strom_2, "A").ToString());
-                pruef_1_0_4.SubItems.Add(this.FindePraefix(obergrenze_strom_2, "A").ToString());
-                pruef_1_0_4.SubItems.Add(this.FindePraefix(strom_messung_2, "A").ToString());
-                hold_pruef(pruef_1_0_4.Text, this.FindePraefix(strom_messung_2, "A").ToString());
+                pruef_1_0_4.SubItems.Add(this.FindePraefix(untergrenze_strom_2, "A"));
+                pruef_1_0_4.SubItems.Add(this.FindePraefix(obergrenze_strom_2, "A"));
+                pruef_1_0_4.SubItems.Add(this.FindePraefix(strom_messung_2, "A"));
+                hold_pruef(pruef_1_0_4.Text, this.FindePraefix(strom_messung_2, "A"));
 
                 if (strom_messung_2 >= untergrenze_strom_2 && strom_messung_2 <= obergrenze_strom_2)
                 {
@@ -752,10 +750,10 @@ namespace Switch_Pruefsoftware
                     pruefung.Text = "P3.0. " + (i + 1).ToString() + " - Port " + (i + 1).ToString() + " Duplex Status";
                     pruefung.SubItems.Add(duplex);
                     pruefung.SubItems.Add(toleranz_bezeichnung);
-                    pruefung.SubItems.Add(Netzwerkanalysator.Port_info(i).Item3.ToString());
-                    hold_pruef(pruefung.Text, Netzwerkanalysator.Port_info(i).Item3.ToString());
+                    pruefung.SubItems.Add(Netzwerkanalysator.Port_info(i).Item3);
+                    hold_pruef(pruefung.Text, Netzwerkanalysator.Port_info(i).Item3);
 
-                    if (Netzwerkanalysator.Port_info(i).Item3.ToString().ToLower() == duplex.ToLower())
+                    if (Netzwerkanalysator.Port_info(i).Item3.ToLower() == duplex.ToLower())
                     {
                         pruefung.BackColor = Color.YellowGreen;
                         einzelpruefung_add(pruefung);
@@ -815,10 +813,10 @@ namespace Switch_Pruefsoftware
                     pruefung.Text = "P3.1. " + (i + 1).ToString() + " - Port " + (i + 1).ToString() + " Link Status Speed";
                     pruefung.SubItems.Add(geschwindigkeit);
                     pruefung.SubItems.Add(toleranz_bezeichnung);
-                    pruefung.SubItems.Add(Netzwerkanalysator.Port_info(i).Item4.ToString());
-                    hold_pruef(pruefung.Text, Netzwerkanalysator.Port_info(i).Item4.ToString());
+                    pruefung.SubItems.Add(Netzwerkanalysator.Port_info(i).Item4);
+                    hold_pruef(pruefung.Text, Netzwerkanalysator.Port_info(i).Item4);
 
-                    if (Netzwerkanalysator.Port_info(i).Item4.ToString().ToLower() == geschwindigkeit.ToLower())
+                    if (Netzwerkanalysator.Port_info(i).Item4.ToLower() == geschwindigkeit.ToLower())
                     {
                         pruefung.BackColor = Color.YellowGreen;
                         einzelpruefung_add(pruefung);
@@ -896,9 +894,9 @@ namespace Switch_Pruefsoftware
                     // zaehler starts at 0, and both directions of one pair share the same number.
                     // The P4.0 and P4.1 rows are told apart only by the port order in their text.
                     pruef_4_0_1.Text = "P4.0. " + zaehler.ToString() + " - Geschwindigkeitstest - Speed von Port " + (port_a - port_abweichung).ToString() + " nach Port " + (port_a + 1 - port_abweichung).ToString();
-                    pruef_4_0_1.SubItems.Add(this.FindePraefix(untergrenze_speed,"byte/s").ToString());
-                    pruef_4_0_1.SubItems.Add(this.FindePraefix(obergrenze_speed,"byte/s").ToString());
-                    pruef_4_0_1.SubItems.Add(this.FindePraefix(ergebnis.Item1,"byte/s").ToString());
+                    pruef_4_0_1.SubItems.Add(this.FindePraefix(untergrenze_speed,"byte/s"));
+                    pruef_4_0_1.SubItems.Add(this.FindePraefix(obergrenze_speed,"byte/s"));
+                    pruef_4_0_1.SubItems.Add(this.FindePraefix(ergebnis.Item1,"byte/s"));
                     hold_pruef(pruef_4_0_1.Text, ergebnis.Item1.ToString());
 
                     if (ergebnis.Item1 >= untergrenze_speed && ergebnis.Item1 <= obergrenze_speed)
@@ -941,9 +939,9 @@ namespace Switch_Pruefsoftware
                     //Speedtest von Port B nach A
                     ListViewItem pruef_4_1_1 = new ListViewItem();
                     pruef_4_1_1.Text = "P4.0. " + zaehler.ToString() + " - Geschwindigkeitstest - Speed von Port " + (port_a + 1 - port_abweichung).ToString() + " nach Port " + (port_a - port_abweichung).ToString();
-                    pruef_4_1_1.SubItems.Add(this.FindePraefix(untergrenze_speed,"byte/s").ToString());
-                    pruef_4_1_1.SubItems.Add(this.FindePraefix(obergrenze_speed,"byte/s").ToString());
-                    pruef_4_1_1.SubItems.Add(this.FindePraefix(ergebnis.Item2,"byte/s").ToString());
+                    pruef_4_1_1.SubItems.Add(this.FindePraefix(untergrenze_speed,"byte/s"));
+                    pruef_4_1_1.SubItems.Add(this.FindePraefix(obergrenze_speed,"byte/s"));
+                    pruef_4_1_1.SubItems.Add(this.FindePraefix(ergebnis.Item2,"byte/s"));
                     hold_pruef(pruef_4_1_1.Text, ergebnis.Item2.ToString());
                     if (ergebnis.Item2 >= untergrenze_speed && ergebnis.Item2 <= obergrenze_speed)
                     {
@@ -1039,20 +1037,20 @@ namespace Switch_Pruefsoftware
                 Thread.Sleep(100);
 
                 versuch = 0;
-                var temp = Tuple.Create(false, "init");
-                while (temp.Item1 == false && versuch < wiederholungen)
+                var kamera_ergebnis = Tuple.Create(false, "init");
+                while (kamera_ergebnis.Item1 == false && versuch < wiederholungen)
                 {
-                    temp = MatrixVisionCam.full_auto_farbe(bild_einheit, false, true, versuch);
+                    kamera_ergebnis = MatrixVisionCam.full_auto_farbe(bild_einheit, false, true, versuch);
                     Thread.Sleep(500);
                     versuch++;
                 }
 
-                // After the retries, temp holds the last camera result, and its Item2 text becomes
-                // the reported actual value of the red row.
-                if (temp.Item1 == false)
+                // After the retries, kamera_ergebnis holds the last camera result, and its Item2
+                // text becomes the reported actual value of the red row.
+                if (kamera_ergebnis.Item1 == false)
                 {
                     pruef_led.BackColor = Color.Red;
-                    pruef_led.SubItems.Add(temp.Item2);
+                    pruef_led.SubItems.Add(kamera_ergebnis.Item2);
                     einzelpruefung_add(pruef_led);
                     if (Hauptfenster.ignore_error == false)
                         return false;
@@ -1085,19 +1083,19 @@ namespace Switch_Pruefsoftware
 
 
                 versuch = 0;
-                temp = Tuple.Create(false, "init");
-                while (temp.Item1 == false && versuch < wiederholungen)
+                kamera_ergebnis = Tuple.Create(false, "init");
+                while (kamera_ergebnis.Item1 == false && versuch < wiederholungen)
                 {
-                    temp = MatrixVisionCam.full_auto_farbe(bild_einheit, false, true, versuch);
+                    kamera_ergebnis = MatrixVisionCam.full_auto_farbe(bild_einheit, false, true, versuch);
                     Thread.Sleep(500);
                     versuch++;
                 }
                 
 
-                if (temp.Item1 == false)
+                if (kamera_ergebnis.Item1 == false)
                 {
                     pruef_led.BackColor = Color.Red;
-                    pruef_led.SubItems.Add(temp.Item2);
+                    pruef_led.SubItems.Add(kamera_ergebnis.Item2);
                     einzelpruefung_add(pruef_led);
                     if (Hauptfenster.ignore_error == false)
                         return false;
@@ -1137,18 +1135,18 @@ namespace Switch_Pruefsoftware
                 Thread.Sleep(100);
 
                 versuch = 0;
-                temp = Tuple.Create(false, "init");
-                while (temp.Item1 == false && versuch < wiederholungen)
+                kamera_ergebnis = Tuple.Create(false, "init");
+                while (kamera_ergebnis.Item1 == false && versuch < wiederholungen)
                 {
-                    temp = MatrixVisionCam.full_auto_farbe(bild_einheit, false, true, versuch);
+                    kamera_ergebnis = MatrixVisionCam.full_auto_farbe(bild_einheit, false, true, versuch);
                     Thread.Sleep(500);
                     versuch++;
                 }
 
-                if (temp.Item1 == false)
+                if (kamera_ergebnis.Item1 == false)
                 {
                     pruef_led.BackColor = Color.Red;
-                    pruef_led.SubItems.Add(temp.Item2);
+                    pruef_led.SubItems.Add(kamera_ergebnis.Item2);
                     einzelpruefung_add(pruef_led);
 
                     if (Hauptfenster.ignore_error == false)
@@ -1183,19 +1181,19 @@ namespace Switch_Pruefsoftware
 
 
                 versuch = 0;
-                temp = Tuple.Create(false, "init");
-                while (temp.Item1 == false && versuch < wiederholungen)
+                kamera_ergebnis = Tuple.Create(false, "init");
+                while (kamera_ergebnis.Item1 == false && versuch < wiederholungen)
                 {
-                    temp = MatrixVisionCam.full_auto_farbe(bild_einheit, false, true, versuch);
+                    kamera_ergebnis = MatrixVisionCam.full_auto_farbe(bild_einheit, false, true, versuch);
                     Thread.Sleep(500);
                     versuch++;
                 }
 
 
-                if (temp.Item1 == false)
+                if (kamera_ergebnis.Item1 == false)
                 {
                     pruef_led.BackColor = Color.Red;
-                    pruef_led.SubItems.Add(temp.Item2);
+                    pruef_led.SubItems.Add(kamera_ergebnis.Item2);
                     einzelpruefung_add(pruef_led);
                     if (Hauptfenster.ignore_error == false)
                         return false;
@@ -1225,19 +1223,19 @@ namespace Switch_Pruefsoftware
 
 
                 versuch = 0;
-                temp = Tuple.Create(false, "init");
-                while (temp.Item1 == false && versuch < wiederholungen)
+                kamera_ergebnis = Tuple.Create(false, "init");
+                while (kamera_ergebnis.Item1 == false && versuch < wiederholungen)
                 {
-                    temp = MatrixVisionCam.full_auto_farbe(bild_einheit, false, true, versuch);
+                    kamera_ergebnis = MatrixVisionCam.full_auto_farbe(bild_einheit, false, true, versuch);
                     Thread.Sleep(500);
                     versuch++;
                 }
 
 
-                if (temp.Item1 == false)
+                if (kamera_ergebnis.Item1 == false)
                 {
                     pruef_led.BackColor = Color.Red;
-                    pruef_led.SubItems.Add(temp.Item2);
+                    pruef_led.SubItems.Add(kamera_ergebnis.Item2);
                     einzelpruefung_add(pruef_led);
                     if (Hauptfenster.ignore_error == false)
                         return false;
@@ -1266,19 +1264,19 @@ namespace Switch_Pruefsoftware
                 Thread.Sleep(100);
 
                 versuch = 0;
-                temp = Tuple.Create(false, "init");
-                while (temp.Item1 == false && versuch < wiederholungen)
+                kamera_ergebnis = Tuple.Create(false, "init");
+                while (kamera_ergebnis.Item1 == false && versuch < wiederholungen)
                 {
-                    temp = MatrixVisionCam.full_auto_farbe(bild_einheit, false, true, versuch);
+                    kamera_ergebnis = MatrixVisionCam.full_auto_farbe(bild_einheit, false, true, versuch);
                     Thread.Sleep(500);
                     versuch++;
                 }
 
 
-                if (temp.Item1 == false)
+                if (kamera_ergebnis.Item1 == false)
                 {
                     pruef_led.BackColor = Color.Red;
-                    pruef_led.SubItems.Add(temp.Item2);
+                    pruef_led.SubItems.Add(kamera_ergebnis.Item2);
                     einzelpruefung_add(pruef_led);
                     if (Hauptfenster.ignore_error == false)
                         return false;
@@ -1356,7 +1354,7 @@ namespace Switch_Pruefsoftware
                     praefix = "y";
                     break;
                 case -7:
-                    praefix = "z"; ;
+                    praefix = "z";
                     break;
                 case -6:
                     praefix = "a";

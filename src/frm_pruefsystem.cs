@@ -36,8 +36,6 @@ namespace Switch_Pruefsoftware
             device = new ListBox();
             device_ip = new ListBox();
             device_status = new ListBox();
-            frm_serial serialform = new frm_serial(this);
-            frm_device_check checkgeraete = new frm_device_check(this, false);
         }
         #region Variablen-Defintion
 
@@ -421,9 +419,6 @@ namespace Switch_Pruefsoftware
                 else ausgabe_File = false;
                 if (text[4] == "1") ausgabe_valdalio_db = true;
                 else ausgabe_valdalio_db = false;
-                // Config 1
-                string[] text1 = config_lines[1].Split('#');
-
                 // config 2    Allgemeine Informtionen Lager und Endmontage
                 string[] text2 = config_lines[2].Split('#');
                 ausgabe_data_adress = text2[1];
@@ -670,8 +665,7 @@ namespace Switch_Pruefsoftware
             // it is.
             if (lbl_Artikelnummer.Text != "")
             {
-                DialogResult result = DialogResult.None;
-                result = MessageBox.Show("Wollen Sie wirklich einen neuen Auftrag erfassen? "
+                DialogResult result = MessageBox.Show("Wollen Sie wirklich einen neuen Auftrag erfassen? "
                        + "\nBei nein wird der alte Auftrag wieder aufgenommen.", "Neuer Auftrag", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {
@@ -965,7 +959,7 @@ namespace Switch_Pruefsoftware
                     if (version() != "Debug") ignore_error = false;
                     hold_on = false;
                     }
-            } while (Convert.ToInt32(gut) < Convert.ToInt32(lbl_menge.Text)); //     -> Wenn die benötigte Menge n nicht erreicht ist -> Prüfung neu starten
+            } while (gut < Convert.ToInt32(lbl_menge.Text)); //     -> Wenn die benötigte Menge n nicht erreicht ist -> Prüfung neu starten
             menuStrip1.Enabled = true;                 // Freigabe der Menüstruktur
             cmd_close.Visible = true;
             reinit_prüfung(false);                                    // -> hier wird nur der Eingabepuffer gelöscht
@@ -1044,9 +1038,9 @@ namespace Switch_Pruefsoftware
                     items[1] = "Datum: \t" + String.Format("{0:d}", DateTime.Now);
                     items[2] = "Uhrzeit: \t" + String.Format("{0:T}", DateTime.Now);
                     items[3] = "Gut_geprüft \t" + geprüft_ok.ToString();
-                    items[4] = "Serial \t" + lbl_serial.Text.ToString();
-                    items[5] = "Auftragsnummer \t" + lbl_Auftragsnummer.Text.ToString();
-                    items[6] = "Artikelnummer \t" + lbl_Artikelnummer.Text.ToString();
+                    items[4] = "Serial \t" + lbl_serial.Text;
+                    items[5] = "Auftragsnummer \t" + lbl_Auftragsnummer.Text;
+                    items[6] = "Artikelnummer \t" + lbl_Artikelnummer.Text;
                     items[7] = "Anz_Pruefung \t" + lst_pruefung.Items.Count.ToString();
                     items[8] = "Dauer \t" + pruef_sec.ToString();
                     items[9] = "Software-Version \t"+version();
@@ -1087,7 +1081,7 @@ namespace Switch_Pruefsoftware
                     {
                         // Results are appended, so the file for one serial collects every run of
                         // that serial.
-                        File.AppendAllLines(ausgabe_file_speicherort + @"\" + lbl_serial.Text.ToString() + ".txt", items);
+                        File.AppendAllLines(ausgabe_file_speicherort + @"\" + lbl_serial.Text + ".txt", items);
                     }
                     catch
                     {
@@ -1172,9 +1166,9 @@ namespace Switch_Pruefsoftware
                             database_werte.Add(String.Format("{0:d}", DateTime.Now));
                             database_werte.Add(String.Format("{0:T}", DateTime.Now));
                             database_werte.Add(geprüft_ok.ToString());
-                            database_werte.Add(lbl_serial.Text.ToString());
-                            database_werte.Add(lbl_Auftragsnummer.Text.ToString());
-                            database_werte.Add(lbl_Artikelnummer.Text.ToString());
+                            database_werte.Add(lbl_serial.Text);
+                            database_werte.Add(lbl_Auftragsnummer.Text);
+                            database_werte.Add(lbl_Artikelnummer.Text);
                             database_werte.Add(lst_pruefung.Items.Count.ToString());
                             database_werte.Add(pruef_sec.ToString());
                             database_werte.Add(Fehlerpruefung);
@@ -1353,9 +1347,9 @@ namespace Switch_Pruefsoftware
                 {
                     for (int i = 0; i < lst_pruefung.Items.Count; i++)
                     {
-                        bool str5 = false;
+                        bool ergebnis_ok = false;
                         string name = lst_pruefung.Items[i].Text;
-                        if (lst_pruefung.Items[i].BackColor == Color.YellowGreen) str5 = true;
+                        if (lst_pruefung.Items[i].BackColor == Color.YellowGreen) ergebnis_ok = true;
                         Tuple<string, string> MIN = ExtractNumbers(lst_pruefung.Items[i].SubItems[1].Text);
                         Tuple<string, string> MAX = ExtractNumbers(lst_pruefung.Items[i].SubItems[2].Text);
                         Tuple<string, string> IST = ExtractNumbers(lst_pruefung.Items[i].SubItems[3].Text);
@@ -1366,21 +1360,21 @@ namespace Switch_Pruefsoftware
                         if (lst_pruefung.Items[i].SubItems[2].Text == "") MAX = ExtractNumbers(lst_pruefung.Items[i].SubItems[1].Text);
                         if (lst_pruefung.Items[i].SubItems[1].Text == "" && lst_pruefung.Items[i].SubItems[2].Text == "") { MIN = ExtractNumbers(lst_pruefung.Items[i].SubItems[3].Text); MAX = ExtractNumbers(lst_pruefung.Items[i].SubItems[3].Text); }
 
-                        string str8 = IST.Item2;
+                        string einheit = IST.Item2;
                         // The unit always comes from the actual value. Text results carry the unit
                         // TEXT, and a value with digits but no unit gets "Keine Einheit".
-                        if (str8 == "") str8 = "Keine Einheit";
+                        if (einheit == "") einheit = "Keine Einheit";
 
 
-                        string str1 = MIN.Item1;
-                        string str2 = MAX.Item1;
-                        string str3 = IST.Item1;
+                        string min_wert = MIN.Item1;
+                        string max_wert = MAX.Item1;
+                        string ist_wert = IST.Item1;
 
 
                         // Steps are numbered from 1, and the laser step uses 0. The YellowGreen
                         // row colour is the only thing turned into the case result flag passed
                         // here.
-                        if (!(data.set_TestcaseResult(name, i + 1, str5) && data.set_Constant(str8)) || !data.set_TeststepResult(name, str8, str3, str1, str2, i + 1))
+                        if (!(data.set_TestcaseResult(name, i + 1, ergebnis_ok) && data.set_Constant(einheit)) || !data.set_TeststepResult(name, einheit, ist_wert, min_wert, max_wert, i + 1))
                         {
                             if (lbl_Schrank.Visible)
                             {
