@@ -13,7 +13,7 @@ namespace Switch_Pruefsoftware
     public class hameg_netzteil
     {
         private int port;
-        private long last_kommuinkation;
+        private long last_kommunikation;
 
         private bool verbindung = false;
         private string ip = "";
@@ -23,7 +23,7 @@ namespace Switch_Pruefsoftware
         /// <summary>
         /// Minimum gap in ms between two commands; every send waits until it has passed.
         /// </summary>
-        private int min_wait_time_kommuinkation = 350;
+        private int min_wait_time_kommunikation = 350;
 
 
         public hameg_netzteil(string ip, int port)
@@ -34,7 +34,7 @@ namespace Switch_Pruefsoftware
             
             // The gap counts from construction, so the first command also waits until more than
             // 350 ms have passed.
-            last_kommuinkation = DateTime.UtcNow.Ticks / TimeSpan.TicksPerMillisecond;
+            last_kommunikation = DateTime.UtcNow.Ticks / TimeSpan.TicksPerMillisecond;
         }
 
         /// <summary>
@@ -45,9 +45,9 @@ namespace Switch_Pruefsoftware
         {
             long time_ticks = DateTime.UtcNow.Ticks / TimeSpan.TicksPerMillisecond;
 
-            if ((time_ticks-last_kommuinkation)> min_wait_time_kommuinkation)
+            if ((time_ticks-last_kommunikation)> min_wait_time_kommunikation)
             {
-                last_kommuinkation = time_ticks;
+                last_kommunikation = time_ticks;
                 return true;
             }
             else
@@ -281,11 +281,11 @@ namespace Switch_Pruefsoftware
         /////////////////////////////////////////
         //Ausgabestatus abfragen
         /////////////////////////////////////////
-        public bool get_output_sate(int kanal)
+        public bool get_output_state(int kanal)
         {
             // Selects the channel and queries in one send. Only the reply "1\n" counts as on; any
             // other text, including the error strings, reads as off.
-            string get_state=SocketSendReceive("INST OUT" + kanal.ToString() + "\r\nOUTP?" + "\n").ToString();
+            string get_state=SocketSendReceive("INST OUT" + kanal.ToString() + "\r\nOUTP?" + "\n");
 
             // Ausgabe ist aktiv
             if (get_state == "1\n")
@@ -299,7 +299,7 @@ namespace Switch_Pruefsoftware
         /////////////////////////////////////////
         public string get_volt(int kanal)
         {
-           return SocketSendReceive("INST OUT" + kanal.ToString() + "\r\nVOLT?" + "\n").ToString();
+           return SocketSendReceive("INST OUT" + kanal.ToString() + "\r\nVOLT?" + "\n");
         }
 
 
@@ -308,7 +308,7 @@ namespace Switch_Pruefsoftware
         /////////////////////////////////////////
         public string get_curr(int kanal)
         {
-            return SocketSendReceive("INST OUT" + kanal.ToString() + "\r\nCURR?" + "\n").ToString();
+            return SocketSendReceive("INST OUT" + kanal.ToString() + "\r\nCURR?" + "\n");
         }
 
 
@@ -322,7 +322,7 @@ namespace Switch_Pruefsoftware
                 int timeout = 0;
                 // Up to 10 retries, 500 ms apart, each with its own 4 s receive timeout, so one
                 // call can block for roughly 50 s.
-                string get_mess = SocketSendReceive("INST OUT" + kanal.ToString() + "\r\nMEAS:VOLT?" + "\r\n").ToString();
+                string get_mess = SocketSendReceive("INST OUT" + kanal.ToString() + "\r\nMEAS:VOLT?" + "\r\n");
 
 
                 //Wenn der Befehl für die Messspannung ein timeout zurückgibt.
@@ -330,7 +330,7 @@ namespace Switch_Pruefsoftware
                 while (get_mess == "timeout" && timeout < 10)
                 {
                     System.Threading.Thread.Sleep(500);
-                    get_mess = SocketSendReceive("INST OUT" + kanal.ToString() + "\r\nMEAS:VOLT?" + "\r\n").ToString();
+                    get_mess = SocketSendReceive("INST OUT" + kanal.ToString() + "\r\nMEAS:VOLT?" + "\r\n");
 
                     timeout++;
                 }
@@ -381,7 +381,7 @@ namespace Switch_Pruefsoftware
 
                 int timeout = 0;
 
-                string get_mess = SocketSendReceive("MEAS:CURR?" + "\r\n").ToString();
+                string get_mess = SocketSendReceive("MEAS:CURR?" + "\r\n");
 
 
 
@@ -391,7 +391,7 @@ namespace Switch_Pruefsoftware
                 while (get_mess == "timeout" && timeout < 10)
                 {
                     System.Threading.Thread.Sleep(500);
-                    get_mess = SocketSendReceive("INST OUT" + kanal.ToString() + "\r\nMEAS:CURR?" + "\r\n").ToString();
+                    get_mess = SocketSendReceive("INST OUT" + kanal.ToString() + "\r\nMEAS:CURR?" + "\r\n");
 
                     timeout++;
                 }
@@ -523,14 +523,14 @@ namespace Switch_Pruefsoftware
             {
                 // Uses the measured output. The failure value -1000 never lies within the
                 // tolerance, so repeated failures end in false.
-                double volt_now = Convert.ToDouble(get_volt_mess(kanal));
+                double volt_now = get_volt_mess(kanal);
 
                 double volt_delta = volt_now - double.Parse(volt.Replace(".",","));
 
 
 
-                if ((volt_delta) > -0.5 &&
-                    (volt_delta) < 0.5)
+                if (volt_delta > -0.5 &&
+                    volt_delta < 0.5)
                 {
                     return true;
                 }

@@ -74,19 +74,19 @@ namespace Switch_Pruefsoftware
                 string[] config_all = System.IO.File.ReadAllLines(Hauptfenster.config_dir + "led_config_all.shsw");
 
                 string[] config_radius = config_all[0].Split(';');
-                radius = Convert.ToInt16(config_radius[1].ToString());
+                radius = Convert.ToInt16(config_radius[1]);
 
                 string[] config_rot = config_all[1].Split(';');
-                rot = Convert.ToDouble(config_rot[1].ToString());
+                rot = Convert.ToDouble(config_rot[1]);
 
                 string[] config_gruen = config_all[2].Split(';');
-                gruen = Convert.ToDouble(config_gruen[1].ToString());
+                gruen = Convert.ToDouble(config_gruen[1]);
 
                 string[] config_licht = config_all[4].Split(';');
-                licht = Convert.ToDouble(config_licht[1].ToString());
+                licht = Convert.ToDouble(config_licht[1]);
 
                 string[] config_klicht = config_all[5].Split(';');
-                klicht = Convert.ToDouble(config_klicht[1].ToString());
+                klicht = Convert.ToDouble(config_klicht[1]);
             }
             catch
             {
@@ -157,7 +157,7 @@ namespace Switch_Pruefsoftware
                     CameraSettingsBlueFOX cset = new CameraSettingsBlueFOX(device);
                     cset.expose_us.write(Convert.ToInt32(expose_value));
   
-                    int ret = cset.expose_us.write(Convert.ToInt32(expose_value));//einstellen der Lightparameter
+                    cset.expose_us.write(Convert.ToInt32(expose_value));//einstellen der Lightparameter
 
                     Thread.Sleep(100);
                     return true;
@@ -184,7 +184,7 @@ namespace Switch_Pruefsoftware
                 }
                 else
                 {
-                    int error = fi.loadSetting(filename, TStorageFlag.sfFile, TScope.sUser);
+                    fi.loadSetting(filename, TStorageFlag.sfFile, TScope.sUser);
                     Thread.Sleep(100);
                     return true;
                 }
@@ -341,7 +341,6 @@ namespace Switch_Pruefsoftware
             trys = 0;
 
             image_buffers = new List<byte[]>();
-            image_buffers.Clear();
 
             int i = 0;
 
@@ -475,8 +474,7 @@ namespace Switch_Pruefsoftware
             }
             catch
             {
-                Color col = new Color();
-                return col;
+                return new Color();
             }
         }
 
@@ -551,8 +549,8 @@ namespace Switch_Pruefsoftware
 
             for (int i = 0; i < points.Items.Count; i++)
             {
-                int x_comp = Convert.ToInt16(get_koord_point(i).Item1);
-                int y_comp = Convert.ToInt16(get_koord_point(i).Item2);
+                int x_comp = get_koord_point(i).Item1;
+                int y_comp = get_koord_point(i).Item2;
 
                 decimal p1 = x_comp - x;
                 decimal p2 = y_comp - y;
@@ -587,7 +585,7 @@ namespace Switch_Pruefsoftware
         private string get_soll_farbe_point(int Points_index)
         {
             string[] point = points.Items[Points_index].ToString().Split(';');
-            return point[2].ToString();
+            return point[2];
         }
 
         private string get_name_point(int Points_index)
@@ -595,7 +593,7 @@ namespace Switch_Pruefsoftware
             try
             {
                 string[] point = points.Items[Points_index].ToString().Split(';');
-                return point[3].ToString();
+                return point[3];
             }
             catch
             {
@@ -652,7 +650,7 @@ namespace Switch_Pruefsoftware
 
                 for(int i = 0; i < led_tests.Count; i++)
                 {
-                    ldt[i] = led_tests[i].ToString();
+                    ldt[i] = led_tests[i];
                 }
 
                 System.IO.File.WriteAllLines(config_dir + "led_test.shsw", ldt);
@@ -789,19 +787,16 @@ namespace Switch_Pruefsoftware
 
         public Bitmap aktu_bild_kreise(bool zeige_fehler)
         {
-            Color weis = new Color();
-            weis = Color.FromArgb(255, 255, 255, 255);
-            Color gruen = new Color();
-            gruen = Color.FromArgb(255, 0, 255, 0);
-            Color rot = new Color();
-            rot = Color.FromArgb(255, 255, 0, 0);
+            Color weis = Color.FromArgb(255, 255, 255, 255);
+            Color gruen = Color.FromArgb(255, 0, 255, 0);
+            Color rot = Color.FromArgb(255, 255, 0, 0);
 
             Bitmap mod_bild = new Bitmap(roh_Bitmap);
 
             for (int i = 0; i < points.Items.Count; i++)
             {
-                    int x = Convert.ToInt16(get_koord_point(i).Item1);
-                    int y = Convert.ToInt16(get_koord_point(i).Item2);
+                    int x = get_koord_point(i).Item1;
+                    int y = get_koord_point(i).Item2;
                     male_kreis(mod_bild, x, y, radius, weis);
                     if (zeige_fehler)
                     {
@@ -855,10 +850,10 @@ namespace Switch_Pruefsoftware
 
         private void male_kreis(System.Drawing.Bitmap bild, int n_cx, int n_cy, int radius, System.Drawing.Color Farbe)
         {
-            double error = -(double)radius;
+            double error = -radius;
             // Midpoint circle walk over one octant, mirrored to eight. The half-pixel offsets
             // centre the ring on the pixel. Ring pixels outside the bitmap are left out.
-            double x = (double)radius - 0.5;
+            double x = radius - 0.5;
             double y = 0.5;
             double cx = n_cx - 0.5;
             double cy = n_cy - 0.5;
@@ -926,9 +921,9 @@ namespace Switch_Pruefsoftware
 
                 Color farbe_abfrage = get_kreis_farbmittelwert(koord.Item1, koord.Item2, radius, -1);
 
-                int r = Convert.ToInt16(farbe_abfrage.R);
-                int g = Convert.ToInt16(farbe_abfrage.G);
-                int b = Convert.ToInt16(farbe_abfrage.B);
+                int r = farbe_abfrage.R;
+                int g = farbe_abfrage.G;
+                int b = farbe_abfrage.B;
 
                 ListViewItem listitem = new ListViewItem();
                 listitem.Text = (i+1).ToString();
@@ -1002,9 +997,9 @@ namespace Switch_Pruefsoftware
                 {
                     farbe = get_kreis_farbmittelwert(x, y, radius, i);
 
-                    r = Convert.ToInt16(farbe.R);
-                    g = Convert.ToInt16(farbe.G);
-                    b = Convert.ToInt16(farbe.B);
+                    r = farbe.R;
+                    g = farbe.G;
+                    b = farbe.B;
 
                     trys = i;
 
@@ -1027,9 +1022,9 @@ namespace Switch_Pruefsoftware
                 {
                     farbe = get_kreis_farbmittelwert(x, y, radius, trys);
 
-                    r = Convert.ToInt16(farbe.R);
-                    g = Convert.ToInt16(farbe.G);
-                    b = Convert.ToInt16(farbe.B);
+                    r = farbe.R;
+                    g = farbe.G;
+                    b = farbe.B;
 
                     returncode = "fehler";
 
@@ -1084,7 +1079,6 @@ namespace Switch_Pruefsoftware
         public Tuple<bool, string> full_auto_farbe(string bildpunkt_file, bool refresh, bool allways_connect, int versuch)//automatischer prüfablauf "vollautomatisch"
         {
             expose_value = 0;
-            this.bildpunkt_file = "";
             this.bildpunkt_file = bildpunkt_file;
 
             bool ret = false;
@@ -1103,9 +1097,8 @@ namespace Switch_Pruefsoftware
                 }
                 else
                 {
-                    Tuple<int, int, int, bool, string> check = null;
                     //Rückgabe int x; int y; int i; bool ok;       
-                    check = check_farbe();
+                    Tuple<int, int, int, bool, string> check = check_farbe();
 
                     ret = check.Item4;
 

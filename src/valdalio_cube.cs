@@ -113,14 +113,12 @@ namespace Switch_Pruefsoftware
             if (verbindung == false) return false;
             else
             {
-                string p = "ddf";
                 bool write = false;
                 bool error = false;
 
                 write = sock.Poll(1000, System.Net.Sockets.SelectMode.SelectWrite);
                 error = 0 == sock.Available;
 
-                if ((p == "null")||(p== "timeout")) return false;
                 //Quelle https://learn.microsoft.com/de-de/dotnet/api/system.net.sockets.selectmode?view=net-7.0
 
                 if (write == false && error == true)
@@ -379,11 +377,6 @@ namespace Switch_Pruefsoftware
         /// </summary>
         private void port_status_auswerten(string http_antwort) 
         {
-            int index1 = http_antwort.IndexOf("input");
-            int differenz = http_antwort.Length - index1;
-
-            string http_antwort1 = http_antwort;
-
             // Each connector has its own try block. A connector missing from this page throws at
             // the first Substring, so its entries keep their earlier values and the other
             // connectors are still parsed.
@@ -393,7 +386,7 @@ namespace Switch_Pruefsoftware
 
                 for (int i = 0; i <= 7; i++)
                 {
-                    string portstatus = http_antwort1.Substring(http_antwort1.IndexOf("X0:0" + i.ToString()), http_antwort1.IndexOf("</tr>", http_antwort1.IndexOf("X0:0" + i.ToString())) - http_antwort1.IndexOf("X0:0" + i.ToString()));
+                    string portstatus = http_antwort.Substring(http_antwort.IndexOf("X0:0" + i.ToString()), http_antwort.IndexOf("</tr>", http_antwort.IndexOf("X0:0" + i.ToString())) - http_antwort.IndexOf("X0:0" + i.ToString()));
                     string result = portstatus.Substring(portstatus.IndexOf("value="), 10);
                     result = result.Replace("value=", "");
                     result = result.Replace("\"", "");
@@ -414,7 +407,7 @@ namespace Switch_Pruefsoftware
 
                 for (int i = 0; i <= 7; i++)
                 {
-                    string portstatus = http_antwort1.Substring(http_antwort1.IndexOf("X1:0" + i.ToString()), http_antwort1.IndexOf("</tr>", http_antwort1.IndexOf("X1:0" + i.ToString())) - http_antwort1.IndexOf("X1:0" + i.ToString()));
+                    string portstatus = http_antwort.Substring(http_antwort.IndexOf("X1:0" + i.ToString()), http_antwort.IndexOf("</tr>", http_antwort.IndexOf("X1:0" + i.ToString())) - http_antwort.IndexOf("X1:0" + i.ToString()));
                     string result = portstatus.Substring(portstatus.IndexOf("value="), 10);
                     result = result.Replace("value=", "");
                     result = result.Replace("\"", "");
@@ -436,7 +429,7 @@ namespace Switch_Pruefsoftware
 
                 for (int i = 0; i <= 7; i++)
                 {
-                    string portstatus = http_antwort1.Substring(http_antwort1.IndexOf("X2:0" + i.ToString()), http_antwort1.IndexOf("</tr>", http_antwort1.IndexOf("X2:0" + i.ToString())) - http_antwort1.IndexOf("X2:0" + i.ToString()));
+                    string portstatus = http_antwort.Substring(http_antwort.IndexOf("X2:0" + i.ToString()), http_antwort.IndexOf("</tr>", http_antwort.IndexOf("X2:0" + i.ToString())) - http_antwort.IndexOf("X2:0" + i.ToString()));
                     string result = portstatus.Substring(portstatus.IndexOf("value="), 10);
                     result = result.Replace("value=", "");
                     result = result.Replace("\"", "");
@@ -457,7 +450,7 @@ namespace Switch_Pruefsoftware
 
                 for (int i = 0; i <= 7; i++)
                 {
-                    string portstatus = http_antwort1.Substring(http_antwort1.IndexOf("X3:0" + i.ToString()), http_antwort1.IndexOf("</tr>", http_antwort1.IndexOf("X3:0" + i.ToString())) - http_antwort1.IndexOf("X3:0" + i.ToString()));
+                    string portstatus = http_antwort.Substring(http_antwort.IndexOf("X3:0" + i.ToString()), http_antwort.IndexOf("</tr>", http_antwort.IndexOf("X3:0" + i.ToString())) - http_antwort.IndexOf("X3:0" + i.ToString()));
                     string result = portstatus.Substring(portstatus.IndexOf("value="), 10);
                     result = result.Replace("value=", "");
                     result = result.Replace("\"", "");

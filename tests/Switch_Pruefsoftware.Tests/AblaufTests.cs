@@ -344,7 +344,7 @@ namespace Switch_Pruefsoftware.Tests
             });
             Assert.Equal(false, ergebnis);
             Assert.Contains(meldungen, m => m.Contains("Fehler in Funktion: pruefung1_0_1"));
-            Assert.False(netzteil.get_output_sate(1));
+            Assert.False(netzteil.get_output_state(1));
             netzteil.close_socket();
         }
 

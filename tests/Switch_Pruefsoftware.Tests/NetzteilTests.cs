@@ -18,8 +18,8 @@ namespace Switch_Pruefsoftware.Tests
             Assert.Equal("0.5\n", netzteil.get_curr(1));
             netzteil.set_output(2, false);
             netzteil.set_output(1, true);
-            Assert.True(netzteil.get_output_sate(1));
-            Assert.False(netzteil.get_output_sate(2));
+            Assert.True(netzteil.get_output_state(1));
+            Assert.False(netzteil.get_output_state(2));
             Assert.True(netzteil.waitVolt_output(1, "12"));
             Assert.Equal(0.12, netzteil.get_curr_mess(1), 3);
             netzteil.set_curr(2, "0,5");
