@@ -152,7 +152,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J1_Start_laedt_Konfig_verbindet_Geraete_prueft_sie_und_erfasst_Auftrag()
+        public void Start_laedt_Konfig_verbindet_Geraete_prueft_sie_und_erfasst_Auftrag()
         {
             Konfig();
             string[][] geraete = null;
@@ -173,7 +173,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J4_J5_Fehlteil_dann_Gutteil_bis_Menge_erreicht_Ergebnis_an_Datei_angehaengt()
+        public void Fehlteil_dann_Gutteil_bis_Menge_erreicht_Ergebnis_an_Datei_angehaengt()
         {
             string ordner = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(ordner);
@@ -217,7 +217,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J7_J8_Gutteil_in_lokale_und_zentrale_Datenbank_mit_Laser_und_Pruefschritten_und_Menues()
+        public void Gutteil_in_lokale_und_zentrale_Datenbank_mit_Laser_und_Pruefschritten_und_Menues()
         {
             string serial = Serial();
             Konfig("0#1#0#1", valdalio: "127.0.0.1#pruefer#pruefer#mtsdb#10#C:\\Fehler\\#1#1#0#1");   // Laser, Einzelschritte
@@ -258,7 +258,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J9_Schrankueberwachung_Eingaenge_Adapter_Notaus_erst_beim_zweiten_Mal_Infofenster()
+        public void Schrankueberwachung_Eingaenge_Adapter_Notaus_erst_beim_zweiten_Mal_Infofenster()
         {
             Konfig();
             try
@@ -300,7 +300,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J10_Einzelschritt_haelt_mit_Messwert_ohne_Fortsetzen_endet_Teil_am_Fehler()
+        public void Einzelschritt_haelt_mit_Messwert_ohne_Fortsetzen_endet_Teil_am_Fehler()
         {
             Konfig();
             var ergebnis = new List<string>();
@@ -326,7 +326,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J4_Toleranzzeile_ohne_Spalte_endet_Schritt_mit_Meldung_und_Netzteil_aus()
+        public void Toleranzzeile_ohne_Spalte_endet_Schritt_mit_Meldung_und_Netzteil_aus()
         {
             Konfig();
             Toleranz(new[] { "1;0,100" }.Concat(Toleranz_gut.Skip(1)).ToArray());
@@ -349,7 +349,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J22_Neuer_Cube_setzt_Ausgaenge_zurueck_und_schaltet_beim_ersten_Aufruf()
+        public void Neuer_Cube_setzt_Ausgaenge_zurueck_und_schaltet_beim_ersten_Aufruf()
         {
             Type typ = typeof(frm_pruefsystem).Assembly.GetType("Switch_Pruefsoftware.valdalio_cube");
             var stand = new List<string>();
@@ -368,7 +368,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J22_Cube_Ausgang_setzen_und_loeschen()
+        public void Cube_Ausgang_setzen_und_loeschen()
         {
             Konfig();
             var stand = new List<string>();
@@ -385,7 +385,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J23_Beenden_waehrend_der_Pruefung_fragt_Nein_behaelt_das_Programm()
+        public void Beenden_waehrend_der_Pruefung_fragt_Nein_behaelt_das_Programm()
         {
             Konfig();
             var ergebnis = new List<string>();

@@ -38,7 +38,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J2_Geraetecheck_zeigt_Geraete_Adressen_und_neu_geprueften_Status()
+        public void Geraetecheck_zeigt_Geraete_Adressen_und_neu_geprueften_Status()
         {
             var netzteil = new TcpListener(IPAddress.Loopback, 0);
             netzteil.Start();
@@ -64,7 +64,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J3_Auftrag_erfassen_Ja_neuer_Auftrag_Nein_wieder_aufnehmen()
+        public void Auftrag_erfassen_Ja_neuer_Auftrag_Nein_wieder_aufnehmen()
         {
             var stand = new List<string>();
             Oberflaeche.Sta(() =>
@@ -133,7 +133,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J6_Pruefprotokoll_wird_zur_Unterschrift_als_PDF_gedruckt()
+        public void Pruefprotokoll_wird_zur_Unterschrift_als_PDF_gedruckt()
         {
             string serial = DateTime.Now.ToString("yyyyMMddHHmmssfff") + "7";
             Oberflaeche.Sta(() =>
@@ -168,7 +168,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J19_Falsches_Passwort_wird_verweigert_richtiges_schaltet_frei()
+        public void Falsches_Passwort_wird_verweigert_richtiges_schaltet_frei()
         {
             int verweigert = 0;
             var fortsetzen = new List<bool>();
@@ -188,7 +188,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J21_Info_zeigt_Programmname_und_Version()
+        public void Info_zeigt_Programmname_und_Version()
         {
             string texte = null, version = null;
             Oberflaeche.Sta(() =>

@@ -11,8 +11,8 @@ using static Switch_Pruefsoftware.Tests.Zugriff;
 namespace Switch_Pruefsoftware.Tests
 {
     /// <summary>
-    /// J17 Kamera-Konfiguration, J18 LED-Punkt bearbeiten und Testname anlegen, J20 Datenbankansicht.
-    /// J18 braucht den Kamera-Stand-in (MVCAM_BILD), J20 PostgreSQL mit der Rolle pruefer/pruefer.
+    /// Kamera-Konfiguration, LED-Punkt bearbeiten und Testname anlegen, Datenbankansicht.
+    /// Die LED-Punkte brauchen den Kamera-Stand-in (MVCAM_BILD), die Datenbankansicht PostgreSQL mit der Rolle pruefer/pruefer.
     /// </summary>
     public class KameraEditorTests
     {
@@ -38,7 +38,7 @@ namespace Switch_Pruefsoftware.Tests
             c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Alle(k)));
 
         [Fact]
-        public void J17_Kamerakonfiguration_ueber_Menue_wird_von_mvcam_gelesen()
+        public void Kamerakonfiguration_ueber_Menue_wird_von_mvcam_gelesen()
         {
             Oberflaeche.Sta(() =>
             {
@@ -68,7 +68,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J18_Punkt_bearbeiten_und_Testname_anlegen()
+        public void Punkt_bearbeiten_und_Testname_anlegen()
         {
             Oberflaeche.Sta(() =>
             {
@@ -139,7 +139,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J4_J18_LED_Punkt_am_Bildrand_und_Pruefung_ohne_Kamera()
+        public void LED_Punkt_am_Bildrand_und_Pruefung_ohne_Kamera()
         {
             Oberflaeche.Sta(() =>
             {
@@ -174,7 +174,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J20_Datenbankansicht_zeigt_gespeicherte_Pruefung()
+        public void Datenbankansicht_zeigt_gespeicherte_Pruefung()
         {
             Oberflaeche.Sta(() =>
             {

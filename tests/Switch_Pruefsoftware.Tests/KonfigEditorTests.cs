@@ -10,7 +10,7 @@ using static Switch_Pruefsoftware.Tests.Zugriff;
 
 namespace Switch_Pruefsoftware.Tests
 {
-    // Konfig-Editoren (J11 bis J16, J19): über die Menü-Handler von frm_pruefsystem, hinter dem Passwort
+    // Konfig-Editoren: über die Menü-Handler von frm_pruefsystem, hinter dem Passwort
     public class KonfigEditorTests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "konfig_" + Guid.NewGuid().ToString("N")) + "/";
@@ -45,7 +45,7 @@ namespace Switch_Pruefsoftware.Tests
         private string[] Datei(string name) { return File.ReadAllLines(dir + name); }
 
         [Fact]
-        public void J11_Allgemeine_Konfig()
+        public void Allgemeine_Konfig()
         {
             Oberflaeche.Sta(() =>
             {
@@ -59,7 +59,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J12_Ausgabe_Pruefbericht()
+        public void Ausgabe_Pruefbericht()
         {
             Oberflaeche.Sta(() =>
             {
@@ -85,7 +85,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J13_Geraete_Adressen()
+        public void Geraete_Adressen()
         {
             Oberflaeche.Sta(() =>
             {
@@ -100,7 +100,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J16_Pruefparameter()
+        public void Pruefparameter()
         {
             Oberflaeche.Sta(() =>
             {
@@ -118,7 +118,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J19_Admin_Passwort_aendern()
+        public void Admin_Passwort_aendern()
         {
             Oberflaeche.Sta(() =>
             {
@@ -160,7 +160,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J14_Toleranzen_Auswahl_wird_zum_Vergleichswert_der_Pruefung()
+        public void Toleranzen_Auswahl_wird_zum_Vergleichswert_der_Pruefung()
         {
             Oberflaeche.Sta(() =>
             {
@@ -181,7 +181,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J14_Gespeicherter_Wert_ausserhalb_des_Bereichs_wird_gemeldet()
+        public void Gespeicherter_Wert_ausserhalb_des_Bereichs_wird_gemeldet()
         {
             string[] gut = { "1;0,1;0,2;a", "2;0,1;0,2;b", "3;true;;c", "4;Full-Duplex;;d", "5;100;;e", "6;90;120;f", "7;0;0;g" };
             string[] schlecht = new[] { "1;-5;0,2;a" }.Concat(gut.Skip(1)).ToArray();
@@ -201,7 +201,7 @@ namespace Switch_Pruefsoftware.Tests
         }
 
         [Fact]
-        public void J15_Wartezeiten_gespeichert_und_wieder_geladen()
+        public void Wartezeiten_gespeichert_und_wieder_geladen()
         {
             Oberflaeche.Sta(() =>
             {
